@@ -1,0 +1,75 @@
+#pragma warning disable 1591
+
+namespace The_Chronicles_of_Solteza.Areas.Tomb_Floors._10_20._15_20.Resources {
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "4.0.0.0")]
+    internal class FloorTwentyText {
+
+        private static global::System.Resources.ResourceManager resourceMan;
+
+        private static global::System.Globalization.CultureInfo resourceCulture;
+
+        [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Performance", "CA1811:AvoidUncalledPrivateCode")]
+        internal FloorTwentyText() {
+        }
+
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+        internal static global::System.Resources.ResourceManager ResourceManager {
+            get {
+                if ((object.ReferenceEquals(resourceMan, null))) {
+                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("The_Chronicles_of_Solteza.Areas.Tomb_Floors._10_20._15_20.Resources.FloorTwentyTex" +
+                            "t", typeof(FloorTwentyText).Assembly);
+                    resourceMan = temp;
+                }
+                return resourceMan;
+            }
+        }
+        
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+        internal static global::System.Globalization.CultureInfo Culture {
+            get {
+                return resourceCulture;
+            }
+            set {
+                resourceCulture = value;
+            }
+        }
+        
+        internal static string Dead {
+            get {
+                return ResourceManager.GetString("Dead", resourceCulture);
+            }
+        }
+        
+        internal static string Entrance {
+            get {
+                return ResourceManager.GetString("Entrance", resourceCulture);
+            }
+        }
+        
+        internal static string Finished {
+            get {
+                return ResourceManager.GetString("Finished", resourceCulture);
+            }
+        }
+        
+        internal static string HalfWayPoint {
+            get {
+                return ResourceManager.GetString("HalfWayPoint", resourceCulture);
+            }
+        }
+        
+        internal static string Heal {
+            get {
+                return ResourceManager.GetString("Heal", resourceCulture);
+            }
+        }
+        
+        internal static string Taunt {
+            get {
+                return ResourceManager.GetString("Taunt", resourceCulture);
+            }
+        }
+    }
+}
+#pragma warning restore 1591
