@@ -45,8 +45,6 @@ namespace The_Chronicles_of_Solteza
             stream.WriteLine(hero.healthBonus);
             stream.WriteLine(hero.armorBonus);
             stream.WriteLine(hero.deathCount);
-            // Armor is written as the last line but Load never reads it back, so armor reverts to
-            // its existing value after loading.
             stream.WriteLine(hero.armor);
             stream.Close();
             Console.WriteLine("Game Save successful");
@@ -85,6 +83,7 @@ namespace The_Chronicles_of_Solteza
             hero.healthBonus = int.Parse(stream.ReadLine());
             hero.armorBonus = int.Parse(stream.ReadLine());
             hero.deathCount = int.Parse(stream.ReadLine());
+            hero.armor = int.Parse(stream.ReadLine());
             stream.Close();
             Console.WriteLine("Load Successful {0}.", hero.Identifier);
             Console.WriteLine("Press enter to continue...");

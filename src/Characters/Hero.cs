@@ -2,7 +2,7 @@ using System;
 using System.Linq;
 using The_Chronicles_of_Solteza.Characters;
 using The_Chronicles_of_Solteza.Characters.Resources;
-using The_Chronicles_of_Solteza.Characters.Mobs.Bosses.Floor_25_30_Leveling;
+using The_Chronicles_of_Solteza.Characters.Mobs.Bosses.Floors_25_30_Leveling;
 
 namespace The_Chronicles_of_Solteza.Characters
 {
