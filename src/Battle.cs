@@ -49,10 +49,8 @@ namespace The_Chronicles_of_Solteza
                         Console.WriteLine("\nYou attack {0} with {1} for {2} damage. \n{0} now has {3} health left.", mob.Identifier, attackChoice, damage, mob.health);
                         break;
                     case "2":
-                        // Magic uses the same damage roll as a normal attack; only the printed
-                        // name differs.
                         magicChoice = MagicChoices();
-                        damage = myHero.getAttack(myHero);
+                        damage = myHero.getMagic(myHero);
                         mob.health = mob.health - damage;
                         if (mob.health < 0)
                         {

@@ -46,7 +46,7 @@ namespace The_Chronicles_of_Solteza.Characters
                 // when the level does not change. Any damage taken before the call is dropped. For
                 // example, baseHealth 25 + healthBonus 5 = health 30.
                 myHero.health = myHero.baseHealth + myHero.healthBonus;
-                myHero.maxHealth = myHero.baseHealth + myHero.healBonus;
+                myHero.maxHealth = myHero.baseHealth + myHero.healthBonus;
                 // minAttack and maxAttack get the same attackBonus, so the gap between them is
                 // fixed by the level alone. At level 2 the gap is 16 - 5 = 11. With attackBonus 4
                 // the range becomes 9 to 20.
@@ -83,7 +83,7 @@ namespace The_Chronicles_of_Solteza.Characters
                 // first would combine the bonus with the previous level's base values.
                 myHero.armor = myHero.baseArmor + myHero.armorBonus;
                 myHero.health = myHero.baseHealth + myHero.healthBonus;
-                myHero.maxHealth = myHero.baseHealth + myHero.healBonus;
+                myHero.maxHealth = myHero.baseHealth + myHero.healthBonus;
                 myHero.maxAttack = myHero.baseMaxAttack + myHero.attackBonus;
                 myHero.minAttack = myHero.baseMinAttack + myHero.attackBonus;
                 myHero.minHeal = myHero.baseMinHeal + myHero.healBonus;
@@ -107,7 +107,7 @@ namespace The_Chronicles_of_Solteza.Characters
                 myHero.baseMaxMagic = 36;
                 myHero.armor = myHero.baseArmor + myHero.armorBonus;
                 myHero.health = myHero.baseHealth + myHero.healthBonus;
-                myHero.maxHealth = myHero.baseHealth + myHero.healBonus;
+                myHero.maxHealth = myHero.baseHealth + myHero.healthBonus;
                 myHero.maxAttack = myHero.baseMaxAttack + myHero.attackBonus;
                 myHero.minAttack = myHero.baseMinAttack + myHero.attackBonus;
                 myHero.minHeal = myHero.baseMinHeal + myHero.healBonus;
@@ -129,7 +129,7 @@ namespace The_Chronicles_of_Solteza.Characters
                 myHero.baseMaxMagic = 46;
                 myHero.armor = myHero.baseArmor + myHero.armorBonus;
                 myHero.health = myHero.baseHealth + myHero.healthBonus;
-                myHero.maxHealth = myHero.baseHealth + myHero.healBonus;
+                myHero.maxHealth = myHero.baseHealth + myHero.healthBonus;
                 myHero.maxAttack = myHero.baseMaxAttack + myHero.attackBonus;
                 myHero.minAttack = myHero.baseMinAttack + myHero.attackBonus;
                 myHero.minHeal = myHero.baseMinHeal + myHero.healBonus;
@@ -151,7 +151,7 @@ namespace The_Chronicles_of_Solteza.Characters
                 myHero.baseMaxMagic = 56;
                 myHero.armor = myHero.baseArmor + myHero.armorBonus;
                 myHero.health = myHero.baseHealth + myHero.healthBonus;
-                myHero.maxHealth = myHero.baseHealth + myHero.healBonus;
+                myHero.maxHealth = myHero.baseHealth + myHero.healthBonus;
                 myHero.maxAttack = myHero.baseMaxAttack + myHero.attackBonus;
                 myHero.minAttack = myHero.baseMinAttack + myHero.attackBonus;
                 myHero.minHeal = myHero.baseMinHeal + myHero.healBonus;
@@ -173,7 +173,7 @@ namespace The_Chronicles_of_Solteza.Characters
                 myHero.baseMaxMagic = 56;
                 myHero.armor = myHero.baseArmor + myHero.armorBonus;
                 myHero.health = myHero.baseHealth + myHero.healthBonus;
-                myHero.maxHealth = myHero.baseHealth + myHero.healBonus;
+                myHero.maxHealth = myHero.baseHealth + myHero.healthBonus;
                 myHero.maxAttack = myHero.baseMaxAttack + myHero.attackBonus;
                 myHero.minAttack = myHero.baseMinAttack + myHero.attackBonus;
                 myHero.minHeal = myHero.baseMinHeal + myHero.healBonus;
@@ -195,7 +195,7 @@ namespace The_Chronicles_of_Solteza.Characters
                 myHero.baseMaxMagic = 80;
                 myHero.armor = myHero.baseArmor + myHero.armorBonus;
                 myHero.health = myHero.baseHealth + myHero.healthBonus;
-                myHero.maxHealth = myHero.baseHealth + myHero.healBonus;
+                myHero.maxHealth = myHero.baseHealth + myHero.healthBonus;
                 myHero.maxAttack = myHero.baseMaxAttack + myHero.attackBonus;
                 myHero.minAttack = myHero.baseMinAttack + myHero.attackBonus;
                 myHero.minHeal = myHero.baseMinHeal + myHero.healBonus;
@@ -217,7 +217,7 @@ namespace The_Chronicles_of_Solteza.Characters
                 myHero.baseMaxMagic = 100;
                 myHero.armor = myHero.baseArmor + myHero.armorBonus;
                 myHero.health = myHero.baseHealth + myHero.healthBonus;
-                myHero.maxHealth = myHero.baseHealth + myHero.healBonus;
+                myHero.maxHealth = myHero.baseHealth + myHero.healthBonus;
                 myHero.maxAttack = myHero.baseMaxAttack + myHero.attackBonus;
                 myHero.minAttack = myHero.baseMinAttack + myHero.attackBonus;
                 myHero.minHeal = myHero.baseMinHeal + myHero.healBonus;
@@ -241,7 +241,7 @@ namespace The_Chronicles_of_Solteza.Characters
                 myHero.baseMaxMagic = 120;
                 myHero.armor = myHero.baseArmor + myHero.armorBonus;
                 myHero.health = myHero.baseHealth + myHero.healthBonus;
-                myHero.maxHealth = myHero.baseHealth + myHero.healBonus;
+                myHero.maxHealth = myHero.baseHealth + myHero.healthBonus;
                 myHero.maxAttack = myHero.baseMaxAttack + myHero.attackBonus;
                 myHero.minAttack = myHero.baseMinAttack + myHero.attackBonus;
                 myHero.minHeal = myHero.baseMinHeal + myHero.healBonus;
@@ -263,7 +263,7 @@ namespace The_Chronicles_of_Solteza.Characters
                 myHero.baseMaxMagic = 140;
                 myHero.armor = myHero.baseArmor + myHero.armorBonus;
                 myHero.health = myHero.baseHealth + myHero.healthBonus;
-                myHero.maxHealth = myHero.baseHealth + myHero.healBonus;
+                myHero.maxHealth = myHero.baseHealth + myHero.healthBonus;
                 myHero.maxAttack = myHero.baseMaxAttack + myHero.attackBonus;
                 myHero.minAttack = myHero.baseMinAttack + myHero.attackBonus;
                 myHero.minHeal = myHero.baseMinHeal + myHero.healBonus;
@@ -285,7 +285,7 @@ namespace The_Chronicles_of_Solteza.Characters
                 myHero.baseMaxMagic = 160;
                 myHero.armor = myHero.baseArmor + myHero.armorBonus;
                 myHero.health = myHero.baseHealth + myHero.healthBonus;
-                myHero.maxHealth = myHero.baseHealth + myHero.healBonus;
+                myHero.maxHealth = myHero.baseHealth + myHero.healthBonus;
                 myHero.maxAttack = myHero.baseMaxAttack + myHero.attackBonus;
                 myHero.minAttack = myHero.baseMinAttack + myHero.attackBonus;
                 myHero.minHeal = myHero.baseMinHeal + myHero.healBonus;
@@ -309,7 +309,7 @@ namespace The_Chronicles_of_Solteza.Characters
                 myHero.baseMaxMagic = 180;
                 myHero.armor = myHero.baseArmor + myHero.armorBonus;
                 myHero.health = myHero.baseHealth + myHero.healthBonus;
-                myHero.maxHealth = myHero.baseHealth + myHero.healBonus;
+                myHero.maxHealth = myHero.baseHealth + myHero.healthBonus;
                 myHero.maxAttack = myHero.baseMaxAttack + myHero.attackBonus;
                 myHero.minAttack = myHero.baseMinAttack + myHero.attackBonus;
                 myHero.minHeal = myHero.baseMinHeal + myHero.healBonus;
@@ -332,7 +332,7 @@ namespace The_Chronicles_of_Solteza.Characters
                 myHero.baseMaxMagic = 200;
                 myHero.armor = myHero.baseArmor + myHero.armorBonus;
                 myHero.health = myHero.baseHealth + myHero.healthBonus;
-                myHero.maxHealth = myHero.baseHealth + myHero.healBonus;
+                myHero.maxHealth = myHero.baseHealth + myHero.healthBonus;
                 myHero.maxAttack = myHero.baseMaxAttack + myHero.attackBonus;
                 myHero.minAttack = myHero.baseMinAttack + myHero.attackBonus;
                 myHero.minHeal = myHero.baseMinHeal + myHero.healBonus;
@@ -354,7 +354,7 @@ namespace The_Chronicles_of_Solteza.Characters
                 myHero.baseMaxMagic = 220;
                 myHero.armor = myHero.baseArmor + myHero.armorBonus;
                 myHero.health = myHero.baseHealth + myHero.healthBonus;
-                myHero.maxHealth = myHero.baseHealth + myHero.healBonus;
+                myHero.maxHealth = myHero.baseHealth + myHero.healthBonus;
                 myHero.maxAttack = myHero.baseMaxAttack + myHero.attackBonus;
                 myHero.minAttack = myHero.baseMinAttack + myHero.attackBonus;
                 myHero.minHeal = myHero.baseMinHeal + myHero.healBonus;
@@ -376,7 +376,7 @@ namespace The_Chronicles_of_Solteza.Characters
                 myHero.baseMaxMagic = 260;
                 myHero.armor = myHero.baseArmor + myHero.armorBonus;
                 myHero.health = myHero.baseHealth + myHero.healthBonus;
-                myHero.maxHealth = myHero.baseHealth + myHero.healBonus;
+                myHero.maxHealth = myHero.baseHealth + myHero.healthBonus;
                 myHero.maxAttack = myHero.baseMaxAttack + myHero.attackBonus;
                 myHero.minAttack = myHero.baseMinAttack + myHero.attackBonus;
                 myHero.minHeal = myHero.baseMinHeal + myHero.healBonus;
@@ -398,7 +398,7 @@ namespace The_Chronicles_of_Solteza.Characters
                 myHero.baseMaxMagic = 300;
                 myHero.armor = myHero.baseArmor + myHero.armorBonus;
                 myHero.health = myHero.baseHealth + myHero.healthBonus;
-                myHero.maxHealth = myHero.baseHealth + myHero.healBonus;
+                myHero.maxHealth = myHero.baseHealth + myHero.healthBonus;
                 myHero.maxAttack = myHero.baseMaxAttack + myHero.attackBonus;
                 myHero.minAttack = myHero.baseMinAttack + myHero.attackBonus;
                 myHero.minHeal = myHero.baseMinHeal + myHero.healBonus;
@@ -420,7 +420,7 @@ namespace The_Chronicles_of_Solteza.Characters
                 myHero.baseMaxMagic = 350;
                 myHero.armor = myHero.baseArmor + myHero.armorBonus;
                 myHero.health = myHero.baseHealth + myHero.healthBonus;
-                myHero.maxHealth = myHero.baseHealth + myHero.healBonus;
+                myHero.maxHealth = myHero.baseHealth + myHero.healthBonus;
                 myHero.maxAttack = myHero.baseMaxAttack + myHero.attackBonus;
                 myHero.minAttack = myHero.baseMinAttack + myHero.attackBonus;
                 myHero.minHeal = myHero.baseMinHeal + myHero.healBonus;
@@ -442,7 +442,7 @@ namespace The_Chronicles_of_Solteza.Characters
                 myHero.baseMaxMagic = 400;
                 myHero.armor = myHero.baseArmor + myHero.armorBonus;
                 myHero.health = myHero.baseHealth + myHero.healthBonus;
-                myHero.maxHealth = myHero.baseHealth + myHero.healBonus;
+                myHero.maxHealth = myHero.baseHealth + myHero.healthBonus;
                 myHero.maxAttack = myHero.baseMaxAttack + myHero.attackBonus;
                 myHero.minAttack = myHero.baseMinAttack + myHero.attackBonus;
                 myHero.minHeal = myHero.baseMinHeal + myHero.healBonus;
@@ -465,7 +465,7 @@ namespace The_Chronicles_of_Solteza.Characters
                 myHero.baseMaxMagic = 450;
                 myHero.armor = myHero.baseArmor + myHero.armorBonus;
                 myHero.health = myHero.baseHealth + myHero.healthBonus;
-                myHero.maxHealth = myHero.baseHealth + myHero.healBonus;
+                myHero.maxHealth = myHero.baseHealth + myHero.healthBonus;
                 myHero.maxAttack = myHero.baseMaxAttack + myHero.attackBonus;
                 myHero.minAttack = myHero.baseMinAttack + myHero.attackBonus;
                 myHero.minHeal = myHero.baseMinHeal + myHero.healBonus;
@@ -487,7 +487,7 @@ namespace The_Chronicles_of_Solteza.Characters
                 myHero.baseMaxMagic = 500;
                 myHero.armor = myHero.baseArmor + myHero.armorBonus;
                 myHero.health = myHero.baseHealth + myHero.healthBonus;
-                myHero.maxHealth = myHero.baseHealth + myHero.healBonus;
+                myHero.maxHealth = myHero.baseHealth + myHero.healthBonus;
                 myHero.maxAttack = myHero.baseMaxAttack + myHero.attackBonus;
                 myHero.minAttack = myHero.baseMinAttack + myHero.attackBonus;
                 myHero.minHeal = myHero.baseMinHeal + myHero.healBonus;
@@ -509,7 +509,7 @@ namespace The_Chronicles_of_Solteza.Characters
                 myHero.baseMaxMagic = 550;
                 myHero.armor = myHero.baseArmor + myHero.armorBonus;
                 myHero.health = myHero.baseHealth + myHero.healthBonus;
-                myHero.maxHealth = myHero.baseHealth + myHero.healBonus;
+                myHero.maxHealth = myHero.baseHealth + myHero.healthBonus;
                 myHero.maxAttack = myHero.baseMaxAttack + myHero.attackBonus;
                 myHero.minAttack = myHero.baseMinAttack + myHero.attackBonus;
                 myHero.minHeal = myHero.baseMinHeal + myHero.healBonus;
@@ -532,7 +532,7 @@ namespace The_Chronicles_of_Solteza.Characters
                 myHero.baseMaxMagic = 600;
                 myHero.armor = myHero.baseArmor + myHero.armorBonus;
                 myHero.health = myHero.baseHealth + myHero.healthBonus;
-                myHero.maxHealth = myHero.baseHealth + myHero.healBonus;
+                myHero.maxHealth = myHero.baseHealth + myHero.healthBonus;
                 myHero.maxAttack = myHero.baseMaxAttack + myHero.attackBonus;
                 myHero.minAttack = myHero.baseMinAttack + myHero.attackBonus;
                 myHero.minHeal = myHero.baseMinHeal + myHero.healBonus;
@@ -554,7 +554,7 @@ namespace The_Chronicles_of_Solteza.Characters
                 myHero.baseMaxMagic = 650;
                 myHero.armor = myHero.baseArmor + myHero.armorBonus;
                 myHero.health = myHero.baseHealth + myHero.healthBonus;
-                myHero.maxHealth = myHero.baseHealth + myHero.healBonus;
+                myHero.maxHealth = myHero.baseHealth + myHero.healthBonus;
                 myHero.maxAttack = myHero.baseMaxAttack + myHero.attackBonus;
                 myHero.minAttack = myHero.baseMinAttack + myHero.attackBonus;
                 myHero.minHeal = myHero.baseMinHeal + myHero.healBonus;
@@ -576,7 +576,7 @@ namespace The_Chronicles_of_Solteza.Characters
                 myHero.baseMaxMagic = 650;
                 myHero.armor = myHero.baseArmor + myHero.armorBonus;
                 myHero.health = myHero.baseHealth + myHero.healthBonus;
-                myHero.maxHealth = myHero.baseHealth + myHero.healBonus;
+                myHero.maxHealth = myHero.baseHealth + myHero.healthBonus;
                 myHero.maxAttack = myHero.baseMaxAttack + myHero.attackBonus;
                 myHero.minAttack = myHero.baseMinAttack + myHero.attackBonus;
                 myHero.minHeal = myHero.baseMinHeal + myHero.healBonus;
@@ -598,7 +598,7 @@ namespace The_Chronicles_of_Solteza.Characters
                 myHero.baseMaxMagic = 700;
                 myHero.armor = myHero.baseArmor + myHero.armorBonus;
                 myHero.health = myHero.baseHealth + myHero.healthBonus;
-                myHero.maxHealth = myHero.baseHealth + myHero.healBonus;
+                myHero.maxHealth = myHero.baseHealth + myHero.healthBonus;
                 myHero.maxAttack = myHero.baseMaxAttack + myHero.attackBonus;
                 myHero.minAttack = myHero.baseMinAttack + myHero.attackBonus;
                 myHero.minHeal = myHero.baseMinHeal + myHero.healBonus;
@@ -620,7 +620,7 @@ namespace The_Chronicles_of_Solteza.Characters
                 myHero.baseMaxMagic = 750;
                 myHero.armor = myHero.baseArmor + myHero.armorBonus;
                 myHero.health = myHero.baseHealth + myHero.healthBonus;
-                myHero.maxHealth = myHero.baseHealth + myHero.healBonus;
+                myHero.maxHealth = myHero.baseHealth + myHero.healthBonus;
                 myHero.maxAttack = myHero.baseMaxAttack + myHero.attackBonus;
                 myHero.minAttack = myHero.baseMinAttack + myHero.attackBonus;
                 myHero.minHeal = myHero.baseMinHeal + myHero.healBonus;
@@ -642,7 +642,7 @@ namespace The_Chronicles_of_Solteza.Characters
                 myHero.baseMaxMagic = 800;
                 myHero.armor = myHero.baseArmor + myHero.armorBonus;
                 myHero.health = myHero.baseHealth + myHero.healthBonus;
-                myHero.maxHealth = myHero.baseHealth + myHero.healBonus;
+                myHero.maxHealth = myHero.baseHealth + myHero.healthBonus;
                 myHero.maxAttack = myHero.baseMaxAttack + myHero.attackBonus;
                 myHero.minAttack = myHero.baseMinAttack + myHero.attackBonus;
                 myHero.minHeal = myHero.baseMinHeal + myHero.healBonus;
@@ -664,7 +664,7 @@ namespace The_Chronicles_of_Solteza.Characters
                 myHero.baseMaxMagic = 850;
                 myHero.armor = myHero.baseArmor + myHero.armorBonus;
                 myHero.health = myHero.baseHealth + myHero.healthBonus;
-                myHero.maxHealth = myHero.baseHealth + myHero.healBonus;
+                myHero.maxHealth = myHero.baseHealth + myHero.healthBonus;
                 myHero.maxAttack = myHero.baseMaxAttack + myHero.attackBonus;
                 myHero.minAttack = myHero.baseMinAttack + myHero.attackBonus;
                 myHero.minHeal = myHero.baseMinHeal + myHero.healBonus;
@@ -686,7 +686,7 @@ namespace The_Chronicles_of_Solteza.Characters
                 myHero.baseMaxMagic = 900;
                 myHero.armor = myHero.baseArmor + myHero.armorBonus;
                 myHero.health = myHero.baseHealth + myHero.healthBonus;
-                myHero.maxHealth = myHero.baseHealth + myHero.healBonus;
+                myHero.maxHealth = myHero.baseHealth + myHero.healthBonus;
                 myHero.maxAttack = myHero.baseMaxAttack + myHero.attackBonus;
                 myHero.minAttack = myHero.baseMinAttack + myHero.attackBonus;
                 myHero.minHeal = myHero.baseMinHeal + myHero.healBonus;
@@ -712,7 +712,7 @@ namespace The_Chronicles_of_Solteza.Characters
                 myHero.baseMaxMagic = 950;
                 myHero.armor = myHero.baseArmor + myHero.armorBonus;
                 myHero.health = myHero.baseHealth + myHero.healthBonus;
-                myHero.maxHealth = myHero.baseHealth + myHero.healBonus;
+                myHero.maxHealth = myHero.baseHealth + myHero.healthBonus;
                 myHero.maxAttack = myHero.baseMaxAttack + myHero.attackBonus;
                 myHero.minAttack = myHero.baseMinAttack + myHero.attackBonus;
                 myHero.minHeal = myHero.baseMinHeal + myHero.healBonus;
@@ -738,7 +738,7 @@ namespace The_Chronicles_of_Solteza.Characters
                 myHero.baseMaxMagic = 1000;
                 myHero.armor = myHero.baseArmor + myHero.armorBonus;
                 myHero.health = myHero.baseHealth + myHero.healthBonus;
-                myHero.maxHealth = myHero.baseHealth + myHero.healBonus;
+                myHero.maxHealth = myHero.baseHealth + myHero.healthBonus;
                 myHero.maxAttack = myHero.baseMaxAttack + myHero.attackBonus;
                 myHero.minAttack = myHero.baseMinAttack + myHero.attackBonus;
                 myHero.minHeal = myHero.baseMinHeal + myHero.healBonus;
@@ -760,7 +760,7 @@ namespace The_Chronicles_of_Solteza.Characters
                 myHero.baseMaxMagic = 1050;
                 myHero.armor = myHero.baseArmor + myHero.armorBonus;
                 myHero.health = myHero.baseHealth + myHero.healthBonus;
-                myHero.maxHealth = myHero.baseHealth + myHero.healBonus;
+                myHero.maxHealth = myHero.baseHealth + myHero.healthBonus;
                 myHero.maxAttack = myHero.baseMaxAttack + myHero.attackBonus;
                 myHero.minAttack = myHero.baseMinAttack + myHero.attackBonus;
                 myHero.minHeal = myHero.baseMinHeal + myHero.healBonus;
@@ -782,7 +782,7 @@ namespace The_Chronicles_of_Solteza.Characters
                 myHero.baseMaxMagic = 1100;
                 myHero.armor = myHero.baseArmor + myHero.armorBonus;
                 myHero.health = myHero.baseHealth + myHero.healthBonus;
-                myHero.maxHealth = myHero.baseHealth + myHero.healBonus;
+                myHero.maxHealth = myHero.baseHealth + myHero.healthBonus;
                 myHero.maxAttack = myHero.baseMaxAttack + myHero.attackBonus;
                 myHero.minAttack = myHero.baseMinAttack + myHero.attackBonus;
                 myHero.minHeal = myHero.baseMinHeal + myHero.healBonus;
@@ -804,7 +804,7 @@ namespace The_Chronicles_of_Solteza.Characters
                 myHero.baseMaxMagic = 1150;
                 myHero.armor = myHero.baseArmor + myHero.armorBonus;
                 myHero.health = myHero.baseHealth + myHero.healthBonus;
-                myHero.maxHealth = myHero.baseHealth + myHero.healBonus;
+                myHero.maxHealth = myHero.baseHealth + myHero.healthBonus;
                 myHero.maxAttack = myHero.baseMaxAttack + myHero.attackBonus;
                 myHero.minAttack = myHero.baseMinAttack + myHero.attackBonus;
                 myHero.minHeal = myHero.baseMinHeal + myHero.healBonus;
@@ -826,7 +826,7 @@ namespace The_Chronicles_of_Solteza.Characters
                 myHero.baseMaxMagic = 1200;
                 myHero.armor = myHero.baseArmor + myHero.armorBonus;
                 myHero.health = myHero.baseHealth + myHero.healthBonus;
-                myHero.maxHealth = myHero.baseHealth + myHero.healBonus;
+                myHero.maxHealth = myHero.baseHealth + myHero.healthBonus;
                 myHero.maxAttack = myHero.baseMaxAttack + myHero.attackBonus;
                 myHero.minAttack = myHero.baseMinAttack + myHero.attackBonus;
                 myHero.minHeal = myHero.baseMinHeal + myHero.healBonus;
@@ -848,7 +848,7 @@ namespace The_Chronicles_of_Solteza.Characters
                 myHero.baseMaxMagic = 1250;
                 myHero.armor = myHero.baseArmor + myHero.armorBonus;
                 myHero.health = myHero.baseHealth + myHero.healthBonus;
-                myHero.maxHealth = myHero.baseHealth + myHero.healBonus;
+                myHero.maxHealth = myHero.baseHealth + myHero.healthBonus;
                 myHero.maxAttack = myHero.baseMaxAttack + myHero.attackBonus;
                 myHero.minAttack = myHero.baseMinAttack + myHero.attackBonus;
                 myHero.minHeal = myHero.baseMinHeal + myHero.healBonus;
@@ -870,7 +870,7 @@ namespace The_Chronicles_of_Solteza.Characters
                 myHero.baseMaxMagic = 1300;
                 myHero.armor = myHero.baseArmor + myHero.armorBonus;
                 myHero.health = myHero.baseHealth + myHero.healthBonus;
-                myHero.maxHealth = myHero.baseHealth + myHero.healBonus;
+                myHero.maxHealth = myHero.baseHealth + myHero.healthBonus;
                 myHero.maxAttack = myHero.baseMaxAttack + myHero.attackBonus;
                 myHero.minAttack = myHero.baseMinAttack + myHero.attackBonus;
                 myHero.minHeal = myHero.baseMinHeal + myHero.healBonus;
@@ -892,7 +892,7 @@ namespace The_Chronicles_of_Solteza.Characters
                 myHero.baseMaxMagic = 1350;
                 myHero.armor = myHero.baseArmor + myHero.armorBonus;
                 myHero.health = myHero.baseHealth + myHero.healthBonus;
-                myHero.maxHealth = myHero.baseHealth + myHero.healBonus;
+                myHero.maxHealth = myHero.baseHealth + myHero.healthBonus;
                 myHero.maxAttack = myHero.baseMaxAttack + myHero.attackBonus;
                 myHero.minAttack = myHero.baseMinAttack + myHero.attackBonus;
                 myHero.minHeal = myHero.baseMinHeal + myHero.healBonus;
@@ -916,7 +916,7 @@ namespace The_Chronicles_of_Solteza.Characters
                 myHero.baseMaxMagic = 1400;
                 myHero.armor = myHero.baseArmor + myHero.armorBonus;
                 myHero.health = myHero.baseHealth + myHero.healthBonus;
-                myHero.maxHealth = myHero.baseHealth + myHero.healBonus;
+                myHero.maxHealth = myHero.baseHealth + myHero.healthBonus;
                 myHero.maxAttack = myHero.baseMaxAttack + myHero.attackBonus;
                 myHero.minAttack = myHero.baseMinAttack + myHero.attackBonus;
                 myHero.minHeal = myHero.baseMinHeal + myHero.healBonus;
@@ -949,7 +949,7 @@ namespace The_Chronicles_of_Solteza.Characters
                 // armor 1000.
                 myHero.armor = myHero.baseArmor + myHero.armorBonus;
                 myHero.health = myHero.baseHealth + myHero.healthBonus;
-                myHero.maxHealth = myHero.baseHealth + myHero.healBonus;
+                myHero.maxHealth = myHero.baseHealth + myHero.healthBonus;
                 myHero.maxAttack = myHero.baseMaxAttack + myHero.attackBonus;
                 myHero.minAttack = myHero.baseMinAttack + myHero.attackBonus;
                 myHero.minHeal = myHero.baseMinHeal + myHero.healBonus;

@@ -78,9 +78,7 @@ namespace The_Chronicles_of_Solteza.Characters.Mobs.Bosses.Floor_15_20_Leveling
 
 
                         choiceName = MagicChoices();
-                        // Magic uses the same getAttack roll as a melee attack, so the choice only
-                        // changes the name shown.
-                        magic = myHero.getAttack(myHero);
+                        magic = myHero.getMagic(myHero);
                         mob.health -= magic;
                         if (mob.health < 0)
                         {

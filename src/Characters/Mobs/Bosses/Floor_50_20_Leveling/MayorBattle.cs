@@ -38,8 +38,6 @@ namespace The_Chronicles_of_Solteza.Characters.Mobs.Bosses.Floor_50_20_Leveling
                 {
                     case "1":
                         string attackChoice = AttackChoices();
-                        // Magic uses the same attack value as melee; the chosen name only changes
-                        // the printed text.
                         int myAttack = myHero.getAttack(myHero);
 
                         mob.health -= myAttack;
@@ -56,7 +54,7 @@ namespace The_Chronicles_of_Solteza.Characters.Mobs.Bosses.Floor_50_20_Leveling
 
                     case "2":
                         string magicChoice = MagicChoices();
-                        int myMagic = myHero.getAttack(myHero);
+                        int myMagic = myHero.getMagic(myHero);
 
                         mob.health -= myMagic;
                         if (mob.health < 0)

@@ -51,8 +51,7 @@ namespace The_Chronicles_of_Solteza.Characters.Mobs.Bosses.Floor_5_10_Leveling
                         break;
                     case ("2"):
                         magicType = MagicChoices();
-                        // Magic damage comes from getAttack, the same call as a melee attack.
-                        magic = myHero.getAttack(myHero);
+                        magic = myHero.getMagic(myHero);
                         mob.health -= magic;
                         if (mob.health < 0)
                         {

@@ -43,8 +43,6 @@ namespace The_Chronicles_of_Solteza.Characters.Mobs.Bosses.Floor_5_Leveling
                 {
                     case "1": // attack
                         weapon = AttackChoices();//picks attack
-                        // Both attack and magic use getAttack, so the chosen move name only
-                        // changes the printed text, not the damage.
                         myHeroDamage = myHero.getAttack(myHero);
 
                         // Clamped to 0 so the displayed health never goes negative and the loop
@@ -60,7 +58,7 @@ namespace The_Chronicles_of_Solteza.Characters.Mobs.Bosses.Floor_5_Leveling
 
                     case "2": // Mage Attack
                         magic = MagicChoices();
-                        myHeroDamage = myHero.getAttack(myHero);
+                        myHeroDamage = myHero.getMagic(myHero);
 
                         mob.health -= myHeroDamage;
 

@@ -81,9 +81,7 @@ namespace The_Chronicles_of_Solteza.Characters.Mobs.Bosses.Floors_25_30_Leveling
 
                         choice = AphorianBattle.MagicChoices();
 
-                        // Magic damage is rolled with getAttack, so it uses the attack range
-                        // rather than minMagic and maxMagic.
-                        dmgM = myHero.getAttack(myHero);
+                        dmgM = myHero.getMagic(myHero);
 
                         mob.health -= dmgM;
 
