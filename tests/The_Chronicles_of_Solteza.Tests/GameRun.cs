@@ -15,6 +15,21 @@ namespace The_Chronicles_of_Solteza.Tests
         /// <summary>One fight won on the first blow: attack, sword swipe, then the two key waits.</summary>
         public const string Win = "1\n1\n\n\n";
 
+        /// <summary>That many fights won in a row.</summary>
+        public static string Wins(int fights)
+        {
+            return string.Concat(System.Linq.Enumerable.Repeat(Win, fights));
+        }
+
+        /// <summary>
+        /// Plays one tomb floor with a strong hero: main menu 3, the floor's number, its input, then
+        /// back at the menu the pause and exit.
+        /// </summary>
+        public static string Floor(int floor, string input)
+        {
+            return Play("3\n" + floor + "\n" + input + "\n4\n", Hero());
+        }
+
         /// <summary>
         /// The save file lines in the order CharacterLoadSave writes them. The bonuses carry the
         /// strength, since every level rebuilds the stats from base plus bonus.

@@ -66,7 +66,7 @@ namespace The_Chronicles_of_Solteza.Areas.Tomb_Floors._1_10
                             //chose to head to second room after completing first room.
                             Console.WriteLine(FloorTwoText.ChoseSecondRoomSecondMove);
                             string chestChoiceSecondChoice = Console.ReadLine();
-                            bool invalidChoice;
+                            bool invalidChoice = true;
 
                             do
                             {
@@ -94,10 +94,8 @@ namespace The_Chronicles_of_Solteza.Areas.Tomb_Floors._1_10
                                         Console.Clear();
                                         Console.WriteLine(FloorTwoText.ChoseSecondRoomSecondMove);
                                         chestChoiceSecondChoice = Console.ReadLine();
-                                        break;
+                                        continue;
                                 }
-                                // The loop repeats only while the latest input is neither "1" nor
-                                // "2"; the default branch reads new input before this test.
                                 invalidChoice = (chestChoiceSecondChoice != "1" && chestChoiceSecondChoice != "2");
                             } while (invalidChoice);
 
