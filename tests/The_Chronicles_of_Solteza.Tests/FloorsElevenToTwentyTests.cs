@@ -14,6 +14,16 @@ namespace The_Chronicles_of_Solteza.Tests
         }
 
         [Fact]
+        public void FleeingABossOrAFloorPrintsTheDeadTextAndRevivesTheHero()
+        {
+            string screen = Play("3\n5\n\n4\n\n\n\n\n3\n14\n4\n\n\n\n6\n\n\n4\n", Hero());
+            Assert.Contains("Joachim has defeated you.", screen);
+            Assert.Contains("You have fallen on the fourteenth floor.", screen);
+            Assert.DoesNotContain("You have completed Floor Fourteen!", screen);
+            Assert.Matches(@"Death Count:\s+-+\s+\d+\s+2", screen);
+        }
+
+        [Fact]
         public void FloorTwelve()
         {
             string screen = Floor(12, Wins(19) + "1\n" + Wins(30) + "2\n" + Wins(28) + "\n");

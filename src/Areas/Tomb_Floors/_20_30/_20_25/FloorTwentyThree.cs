@@ -147,9 +147,7 @@ namespace The_Chronicles_of_Solteza.Areas.Tomb_Floors._20_30._20_25
                                     break;
                                 }
                             case "2":
-                            // Prints FifthThing again, not a separate branch text, so the prompt
-                            // appears twice in a row.
-                            Console.WriteLine(FloorTwentyThreeText.FifthThing);
+                            Console.WriteLine(FloorTwentyThreeText.FifthThingRight);
                             NecromancerFight(myHero, necro);
                                 NecromancerFight(myHero, necro);
                                 VillagerFight(myHero, villager);
