@@ -49,7 +49,7 @@ namespace The_Chronicles_of_Solteza.Tests
         public void NineteenXpIsLevelOneTwentyIsLevelTwoWithTheHealthBonusInMaxHealth()
         {
             string win = "2\n1\n" + GameRun.Win + "\n";
-            string screen = GameRun.Play(win + win + "6\n\n\n4\n", GameRun.Hero(xp: -1 + 10));
+            string screen = GameRun.Play(win + win + "6\n\n\n4\n", GameRun.Hero(xp: 9));
             Assert.Contains("19 xp\r\nYou're level 1", screen);
             Assert.Contains("29 xp\r\nYou're level 2", screen);
             Assert.Matches(@"Tester\s+2\s+100005\s+", screen);
