@@ -16,7 +16,7 @@ namespace The_Chronicles_of_Solteza.Characters
         //This method adds/removes levels depending on your current xp
         public void GetPlayerLevel(Hero myHero)
         {
-            //max xp 12750000; when reaching lv 40 your xp is set back to 5500000
+            //max xp 12750000; when reaching lv 40 your xp is held at 12750000
             if (myHero.xp >= 0 && myHero.xp < 20)
             {
                 //if you have 0-19 xp you are lvl 1 this is the base level of all new heroes
@@ -474,7 +474,7 @@ namespace The_Chronicles_of_Solteza.Characters
                 myHero.maxMagic = myHero.baseMaxMagic + myHero.magicBonus;
             }
             //Level 21
-            else if (myHero.xp >= 1500000 && myHero.xp < 2000000)
+            else if (myHero.xp >= 1500000 && myHero.xp < 1750000)
             {
                 myHero.level = 21;
                 myHero.baseArmor = 220;
@@ -496,7 +496,7 @@ namespace The_Chronicles_of_Solteza.Characters
                 myHero.maxMagic = myHero.baseMaxMagic + myHero.magicBonus;
             }
             //Level 22
-            else if (myHero.xp >= 1500000 && myHero.xp < 2000000)
+            else if (myHero.xp >= 1750000 && myHero.xp < 2000000)
             {
                 myHero.level = 22;
                 myHero.baseArmor = 240;
@@ -540,10 +540,10 @@ namespace The_Chronicles_of_Solteza.Characters
                 myHero.minMagic = myHero.baseMinMagic + myHero.magicBonus;
                 myHero.maxMagic = myHero.baseMaxMagic + myHero.magicBonus;
             }
-            //Level 23
+            //Level 24
             else if (myHero.xp >= 2500000 && myHero.xp < 3000000)
             {
-                myHero.level = 23;
+                myHero.level = 24;
                 myHero.baseArmor = 280;
                 myHero.baseHealth = 850;
                 myHero.baseMaxAttack = 650;
@@ -562,8 +562,8 @@ namespace The_Chronicles_of_Solteza.Characters
                 myHero.minMagic = myHero.baseMinMagic + myHero.magicBonus;
                 myHero.maxMagic = myHero.baseMaxMagic + myHero.magicBonus;
             }
-            //Level 24
-            else if (myHero.xp >= 3000000 && myHero.xp < 3500000)
+            //Level 24 again: the branch above already takes this range, so 3000000 xp and up reach level 25
+            else if (myHero.xp >= 2500000 && myHero.xp < 3000000)
             {
                 myHero.level = 24;
                 myHero.baseArmor = 280;
@@ -697,9 +697,7 @@ namespace The_Chronicles_of_Solteza.Characters
             //Level 30
             else if (myHero.xp >= 5500000 && myHero.xp < 6000000)
             {
-                // Range 5500000 to 5999999. The level 40 branch writes xp back to 5500000, which
-                // is the lower bound of this range. Changing either number changes which range
-                // that reset value falls into.
+                // Range 5500000 to 5999999.
                 myHero.level = 30;
                 // With no bonuses, armor is 400 and attack runs from 900 to 950.
                 myHero.baseArmor = 400;
@@ -928,10 +926,8 @@ namespace The_Chronicles_of_Solteza.Characters
             else if (myHero.xp >= 12750000)
             {
                 //When you reach the max experience and level you are maxed out, so you can't have more exp for now
-                myHero.xp = 5500000;
-                // The branch is chosen on the xp value before the reset above, so any xp of
-                // 12750000 or more lands here. On this call the hero gets level 40 stats even
-                // though xp now holds 5500000.
+                myHero.xp = 12750000;
+                // xp stays at the lower bound of this range, so every later call lands here again.
                 myHero.level = 40;
                 // These are the highest base values in the table. With no bonuses the hero has
                 // armor 900, health 1650, and attack, heal and magic each running from 1400 to

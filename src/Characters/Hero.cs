@@ -20,8 +20,8 @@ namespace The_Chronicles_of_Solteza.Characters
 
                 hero.Identifier = Console.ReadLine();
 
-                // Asks only one more time, so a second blank answer is kept as the name.
-                if (hero.Identifier == null || hero.Identifier == "" || hero.Identifier == " ")
+                // Asks again until the answer is not blank.
+                while (hero.Identifier == null || hero.Identifier == "" || hero.Identifier == " ")
                 {
                     Console.WriteLine(CharacterText.EnterCharacterName);
 
@@ -111,15 +111,12 @@ namespace The_Chronicles_of_Solteza.Characters
         /// </summary>
         public int getAttack(Hero myHero)
         {
-            // A new Random on each call is seeded from the clock, so calls made close together can
-            // give the same value.
             Random rand = new Random();
 
             int dmg = 0;
 
-            // Next excludes its upper bound, so with 1 and 11 the damage is 1 to 10 and maxAttack
-            // itself is never rolled.
-            dmg = rand.Next(minAttack, maxAttack);
+            // Next excludes its upper bound, so maxAttack + 1 lets maxAttack itself be rolled.
+            dmg = rand.Next(minAttack, maxAttack + 1);
 
             return dmg;
         }
@@ -133,8 +130,8 @@ namespace The_Chronicles_of_Solteza.Characters
 
             int amount = 0;
 
-            // With the starting values 1 and 7 this returns 1 to 6.
-            amount = rand.Next(minHeal, maxHeal);
+            // With the starting values 1 and 7 this returns 1 to 7.
+            amount = rand.Next(minHeal, maxHeal + 1);
 
             return amount;
         }
@@ -148,7 +145,7 @@ namespace The_Chronicles_of_Solteza.Characters
 
             int amount = 0;
 
-            amount = rand.Next(minMagic, maxMagic);
+            amount = rand.Next(minMagic, maxMagic + 1);
 
             return amount;
         }

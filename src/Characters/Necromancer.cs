@@ -26,15 +26,13 @@ namespace The_Chronicles_of_Solteza.Characters
 
         }
         /// <summary>
-        /// This sets damageMin to 1 and damageMax to 10 on every call, which overwrites the
-        /// constructor's 4 and 14. Random.Next excludes its upper bound, so the result is 1 to 9.
+        /// Rolls within the damage range that the constructor or SetMobLevels set. Random.Next
+        /// excludes its upper bound, so damageMax itself is never rolled.
         /// </summary>
         public int getDamage(Mob nec)
         {
 
             int damage = 0;
-            damageMax = 10;
-            damageMin = 1;
             Random rnd2 = new Random();
 
             damage = rnd2.Next(damageMin, damageMax);

@@ -1242,10 +1242,10 @@ namespace The_Chronicles_of_Solteza.Characters
             villager.level = 29;
             villager.xp = 1500;
             villager.gold = 50;
-            villager.maxHealth = 1150;
-            villager.health = 1150;
-            villager.damageMin = 1000;
-            villager.damageMax = 1050;
+            villager.maxHealth = 1250;
+            villager.health = 1250;
+            villager.damageMin = 900;
+            villager.damageMax = 950;
             villager.maxHeal = 1050;
             villager.minHeal = 950;
             villager.healPoint = 15;

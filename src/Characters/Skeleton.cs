@@ -5,13 +5,11 @@ namespace The_Chronicles_of_Solteza.Characters
     class Skeleton : Mob
     {
         /// <summary>
-        /// Next's upper bound is exclusive, so damage is 1 to 4 and never 5.
+        /// Next's upper bound is exclusive, so damage is damageMin to damageMax - 1.
         /// </summary>
         public int getDamage(Mob mob)
         {
             int random = 0;
-            base.damageMin = 1;
-            base.damageMax = 5;
             Random r = new Random();
             random = r.Next(damageMin, damageMax);
             return random;

@@ -29,14 +29,11 @@ namespace The_Chronicles_of_Solteza.Characters
         }
 
         /// <summary>
-        /// Both damage bounds are reset to the defaults on every call, which overrides any scaled
-        /// damage values. Next excludes the maximum, so the result is 1 to 6.
+        /// Next excludes the maximum, so with the defaults the result is 1 to 6.
         /// </summary>
         public int getDamage(Mob zombie)
         {
             int damageDone = 0;
-            this.damageMax = 7;
-            this.damageMin = 1;
 
             Random rando = new Random();
             damageDone = rando.Next(damageMin, damageMax);

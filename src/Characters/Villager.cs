@@ -12,8 +12,6 @@ namespace The_Chronicles_of_Solteza.Characters
         public int getDamage(Mob mob)
         {
             int rand = 0;
-            damageMin = 1;
-            damageMax = 5;
             Random damage = new Random();
             // Random.Next excludes its upper bound, so with damageMin 1 and damageMax 5 the result
             // is 1 to 4, never 5.

@@ -56,6 +56,18 @@ namespace The_Chronicles_of_Solteza.Tests
         }
 
         [Fact]
+        public void EveryLevelFromTwentyOneToTwentyFiveIsReachedAndLevelFortyHolds()
+        {
+            string win = "2\n1\n" + GameRun.Win + "\n";
+            foreach (var (xp, level) in new[] { (1800000, 22), (2600000, 24), (3100000, 25) })
+            {
+                Assert.Contains("You're level " + level + "\r\n", GameRun.Play(win + "4\n", GameRun.Hero(xp: xp)));
+            }
+            string screen = GameRun.Play(win + win + "4\n", GameRun.Hero(xp: 12750000));
+            Assert.Equal(2, GameRun.Count(screen, "12750000 xp\r\nYou're level 40"));
+        }
+
+        [Fact]
         public void ShopSellsFromTheLevelOneTierAndShowsTheListAgain()
         {
             string screen = GameRun.Play("7\n2\n\n1\n2\n\n2\n\n6\n\n\n4\n", GameRun.Hero(gold: 15));

@@ -316,7 +316,7 @@ namespace The_Chronicles_of_Solteza.Characters.Mobs.Bosses.Floor_15_20_Leveling
 
                     break;
                 case "5":
-                    SelectedChoice = "Ragig Infeno";
+                    SelectedChoice = "Raging Inferno";
 
 
                     break;

@@ -233,7 +233,7 @@ namespace The_Chronicles_of_Solteza.Characters.Mobs.Bosses.Floor_5_10_Leveling
                     magicType = "Shadow Blast";
                     break;
                 case ("5"):
-                    magicType = "Ragig Infeno";
+                    magicType = "Raging Inferno";
                     break;
                 case ("6"):
                     magicType = "Blinding Light";

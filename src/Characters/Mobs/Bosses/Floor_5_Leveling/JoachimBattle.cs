@@ -262,7 +262,7 @@ namespace The_Chronicles_of_Solteza.Characters.Mobs.Bosses.Floor_5_Leveling
                     heroMagic = "Shadow Blast";
                     break;
                 case "5":
-                    heroMagic = "Ragig Infeno";
+                    heroMagic = "Raging Inferno";
                     break;
                 case "6":
                     heroMagic = "Blinding Light";

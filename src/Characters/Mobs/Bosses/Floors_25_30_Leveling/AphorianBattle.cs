@@ -319,7 +319,7 @@ namespace The_Chronicles_of_Solteza.Characters.Mobs.Bosses.Floors_25_30_Leveling
 
                     break;
                 case "5":
-                    choice = "Ragig Infeno";
+                    choice = "Raging Inferno";
 
                     break;
                 case "6":
