@@ -60,9 +60,9 @@ namespace The_Chronicles_of_Solteza
         {
             // Throws if the file does not exist, so callers must only offer loading after a save
             // has been made.
-            System.IO.StreamReader stream = new System.IO.StreamReader("c:\\TheChroniclesOfSolteza\\PlayerData.txt");
+            using System.IO.StreamReader stream = new System.IO.StreamReader("c:\\TheChroniclesOfSolteza\\PlayerData.txt");
             // int.Parse and bool.Parse throw on a missing or edited line; a short file gives a
-            // null line and also throws.
+            // null line and also throws. The using closes the file then too.
             hero.health = int.Parse(stream.ReadLine());
             hero.maxHealth = int.Parse(stream.ReadLine());
             hero.minMagic = int.Parse(stream.ReadLine());

@@ -202,9 +202,7 @@ namespace The_Chronicles_of_Solteza
                     if (myHero.gold >= 20)
                     {
                         myHero.gold -= 20;
-                        // This is the value the hero actually receives. It comes from this
-                        // assignment, not from the menu text above.
-                        myHero.armorBonus = 5;
+                        myHero.armorBonus = 4;
                         Console.WriteLine("You bought armor for 20 gold, you now have {0} gold left", myHero.gold);
                     }
                     else
@@ -321,8 +319,8 @@ namespace The_Chronicles_of_Solteza
                     {
                         myHero.gold -= 40;
                         // From this tier on, the amulet and tome values differ from the sword and
-                        // staff values. The field set here decides what the hero gets.
-                        myHero.healthBonus = 30;
+                        // staff values.
+                        myHero.healthBonus = 35;
                         Console.WriteLine("You bought an amulet for 40 gold, you now have {0} gold left", myHero.gold);
                     }
                     else
@@ -335,7 +333,7 @@ namespace The_Chronicles_of_Solteza
                     if (myHero.gold >= 40)
                     {
                         myHero.gold -= 40;
-                        myHero.healBonus = 35;
+                        myHero.healBonus = 30;
                         Console.WriteLine("You bought a healing tome for 40 gold, you now have {0} gold left", myHero.gold);
                     }
                     else
