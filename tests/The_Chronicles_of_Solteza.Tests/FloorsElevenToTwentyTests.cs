@@ -62,24 +62,35 @@ namespace The_Chronicles_of_Solteza.Tests
         }
 
         [Fact]
+        public void FloorSixteenEndsTheTunnelChoiceWhenTheHeroFalls()
+        {
+            string screen = Floor(16, Wins(17) + "1\n4\n\n\n");
+            Assert.Equal(1, Count(screen, "The cavern opens into three tunnels."));
+            Assert.Contains("You have fallen on the sixteenth floor.", screen);
+        }
+
+        [Fact]
         public void FloorSeventeen()
         {
-            string screen = Floor(17, Wins(22) + "1\n\n2\n" + Wins(11) + "2\n" + Wins(8) + "1\n\n1\n\n3\n" + Wins(18) + "1\n\n2\n" + Wins(11) + "\n");
+            string screen = Floor(17, Wins(22) + "1\n\n1\n2\n" + Wins(11) + "2\n" + Wins(8) + "1\n\n1\n\n3\n" + Wins(18) + "1\n\n2\n" + Wins(11) + "\n");
             Assert.Matches(@"a purse of \d+ gold on it\. You now have \d+ gold\.", screen);
+            Assert.Equal(1, Count(screen, "a purse of"));
             Assert.Contains("You have completed Floor Seventeen!", screen);
         }
 
         [Fact]
         public void FloorEighteen()
         {
-            string screen = Floor(18, Wins(8) + "2\n" + Wins(3) + "\n" + Wins(5) + "1\n\n3\n" + Wins(23) + "2\n\n1\n" + Win + "\n");
+            string screen = Floor(18, Wins(8) + "2\n" + Wins(3) + "\n" + Wins(5) + "1\n\n3\n" + Wins(23) + "2\n\n2\n1\n" + Win + "\n");
+            Assert.Equal(1, Count(screen, "You made some money"));
             Assert.Contains("Underworld [Floors 15-20] completed!", screen);
         }
 
         [Fact]
         public void FloorNineteen()
         {
-            string screen = Floor(19, Wins(6) + "1\n" + Wins(18) + "2\n\n1\n" + Wins(26) + "2\n\n3\n" + Wins(22) + "2\n" + Wins(25) + "\n");
+            string screen = Floor(19, Wins(6) + "1\n" + Wins(18) + "2\n\n1\n" + Wins(26) + "2\n\n2\n3\n" + Wins(22) + "2\n" + Wins(25) + "\n");
+            Assert.Equal(1, Count(screen, "small hoard of gold"));
             Assert.Contains("You have completed Floor Nineteen!", screen);
         }
 

@@ -8,14 +8,16 @@ namespace The_Chronicles_of_Solteza.Tests
         [Fact]
         public void FloorTwentyOne()
         {
-            string screen = Floor(21, "\n" + Wins(7) + "2\n" + Wins(7) + "2\n\n3\n" + Wins(20) + "1\n2\n" + Wins(15) + "1\n" + Wins(12) + "\n");
+            string screen = Floor(21, "\n" + Wins(7) + "2\n" + Wins(7) + "2\n\n3\n" + Wins(20) + "1\n1\n2\n" + Wins(15) + "1\n" + Wins(12) + "\n");
+            Assert.Equal(1, Count(screen, "The left door hides the barracks' pay chest."));
             Assert.Contains("You have completed Floor Twenty-One!", screen);
         }
 
         [Fact]
         public void FloorTwentyTwo()
         {
-            string screen = Floor(22, "\n1\n" + Wins(33) + "1\n\n3\n\n2\n" + Wins(24) + "2\n" + Wins(35) + "\n");
+            string screen = Floor(22, "\n1\n" + Wins(33) + "1\n\n3\n\n3\n2\n" + Wins(24) + "2\n" + Wins(35) + "\n");
+            Assert.Equal(1, Count(screen, "The right door hides the temple's treasury."));
             Assert.Contains("You have completed Floor Twenty-Two!", screen);
         }
 

@@ -128,9 +128,8 @@ namespace The_Chronicles_of_Solteza.Areas.Tomb_Floors._1_10
                         SkeletonFight(myHero, skel);
 
                         SkeletonFight(myHero, skel);
-                        // This text is cleared on the next line without waiting for a key, so the
-                        // player may never see it.
                         Console.WriteLine(ResourceFile.FloorOneText.SecondRightTurnAround);
+                        Console.ReadKey();
 
                         Console.Clear();
                     }

@@ -55,9 +55,9 @@ namespace The_Chronicles_of_Solteza.Areas.Tomb_Floors._10_20._10_15
                 UndeadFight(myHero, zombie);
             }
             
-            // The player must enter "1" to leave this loop. Choosing "2" runs the right-hand
-            // fights and then shows the same prompt again, so that path can repeat any number of
-            // times.
+            // The player must enter "1" to leave this loop, or die. Choosing "2" runs the
+            // right-hand fights and then shows the same prompt again, so that path can repeat any
+            // number of times.
             if (myHero.isAlive)
             {
                 string decision = "";
@@ -80,9 +80,8 @@ namespace The_Chronicles_of_Solteza.Areas.Tomb_Floors._10_20._10_15
                             break;
                         case "2":
                             Console.WriteLine(FloorElevenText.SecondThingRight);
-                            // These fights run inside the loop and are not re-checked for isAlive
-                            // here. If the hero dies, each later helper call skips its battle, but
-                            // the loop keeps prompting until "1" is entered.
+                            // If the hero dies, each later helper call skips its battle and the
+                            // loop ends.
                             UndeadFight(myHero, zombie);
                             SkeletonFight(myHero, skel);
                             SkeletonFight(myHero, skel);
@@ -98,7 +97,7 @@ namespace The_Chronicles_of_Solteza.Areas.Tomb_Floors._10_20._10_15
                             break;
 
                     }
-                } while (decision != "1");
+                } while (decision != "1" && myHero.isAlive);
 
             }
 

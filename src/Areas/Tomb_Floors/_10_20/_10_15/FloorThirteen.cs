@@ -110,7 +110,7 @@ namespace The_Chronicles_of_Solteza.Areas.Tomb_Floors._10_20._10_15
                             break;
                     }
                    
-                } while (turn != "2");
+                } while (turn != "2" && myHero.isAlive);
             }
             
             if (myHero.isAlive == true)

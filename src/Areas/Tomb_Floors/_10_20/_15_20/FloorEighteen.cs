@@ -169,6 +169,7 @@ namespace The_Chronicles_of_Solteza.Areas.Tomb_Floors._10_20._15_20
             if (myHero.isAlive)
             {
                 secondChoice = "";
+                bool goldTaken = false;
 
                 do
                 {
@@ -186,12 +187,16 @@ namespace The_Chronicles_of_Solteza.Areas.Tomb_Floors._10_20._15_20
                             break;
 
                         case "2":
+                            if (goldTaken)
+                            {
+                                break;
+                            }
                             Random rnd = new Random();
                             // Random.Next excludes its upper bound, so this gives 100 to 700 gold.
-                            // The gold path does not leave the loop, so it can be picked again for
-                            // more gold.
+                            // The gold path does not leave the loop, but pays only the first time.
                             Int32 gold = rnd.Next(100, 701);
                             myHero.gold = myHero.gold + gold;
+                            goldTaken = true;
                             Console.WriteLine(FloorEighteenText.SeventhThingRight);
                             ClearScreen();
                             break;

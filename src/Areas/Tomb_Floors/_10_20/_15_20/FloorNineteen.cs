@@ -197,10 +197,10 @@ namespace The_Chronicles_of_Solteza.Areas.Tomb_Floors._10_20._15_20
 
             if (myHero.isAlive)
             {
-                // The loop ends only on "1" or "3". Choice "2" adds gold and returns to this menu,
-                // so it can be picked again and again, each time for 100 to 700 gold, before
-                // leaving.
+                // The loop ends only on "1" or "3". Choice "2" adds 100 to 700 gold the first time
+                // and returns to this menu.
                 string choice = "";
+                bool goldTaken = false;
                 do
                 {
                     Console.WriteLine(Resources.FloorNineteenText.SixthThing);
@@ -225,10 +225,15 @@ namespace The_Chronicles_of_Solteza.Areas.Tomb_Floors._10_20._15_20
                             break;
 
                         case "2":
+                            if (goldTaken)
+                            {
+                                break;
+                            }
                             Random yeah = new Random();                        // RNG to calculate gold earned and award it
                             // The upper bound is exclusive, so the result is 100 to 700.
                             int newRandom = yeah.Next(100, 701);
                             myHero.gold += newRandom;
+                            goldTaken = true;
                             Console.WriteLine(Resources.FloorNineteenText.SixthThingTwo);
                             ClearScreen();
                             break;

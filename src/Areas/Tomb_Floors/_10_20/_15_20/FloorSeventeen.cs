@@ -64,6 +64,7 @@ namespace The_Chronicles_of_Solteza.Areas.Tomb_Floors._10_20._15_20
             if (myHero.isAlive)
             {
                 string choiceOne = "";
+                bool goldTaken = false;
                 do
                 {
                     Console.WriteLine(Resources.FloorSeventeenText.SecondThing);
@@ -71,10 +72,10 @@ namespace The_Chronicles_of_Solteza.Areas.Tomb_Floors._10_20._15_20
                     switch (choiceOne)
                     {
                         case "1":
-                            // This inner check always passes here, because the whole block already
-                            // requires a living hero.
-                            if (myHero.isAlive)
+                            // The gold is found only the first time this street is taken.
+                            if (myHero.isAlive && !goldTaken)
                             {
+                                goldTaken = true;
                                 Random gold = new Random();
                                 // The bound 301 is exclusive, so this gives 100 to 300 gold. Both
                                 // the amount and the new total are passed into the SecondThingLeft
@@ -150,7 +151,7 @@ namespace The_Chronicles_of_Solteza.Areas.Tomb_Floors._10_20._15_20
                             ClearScreen();
                             break;
                     }
-                } while (choiceTwo != "1");
+                } while (choiceTwo != "1" && myHero.isAlive);
             }
 
             if (myHero.isAlive)

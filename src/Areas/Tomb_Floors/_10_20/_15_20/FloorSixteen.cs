@@ -64,9 +64,9 @@ namespace The_Chronicles_of_Solteza.Areas.Tomb_Floors._10_20._15_20
             {
                 string choice = "";
                 bool necroChoiceComplete = false;
-                // The loop repeats until the player takes path 2 or survives the three
-                // necromancers on path 3. Path 1 can be taken again and again for more gold, and
-                // any other input asks again.
+                // The loop repeats until the player takes path 2, survives the three necromancers
+                // on path 3 or dies. Path 1 can be taken again and again for more gold, and any
+                // other input asks again.
                 do
                 {
                     Console.WriteLine(FloorSixteenText.ThirdThing);
@@ -103,9 +103,6 @@ namespace The_Chronicles_of_Solteza.Areas.Tomb_Floors._10_20._15_20
                             if (myHero.isAlive)
                             {
                                 Console.WriteLine(FloorSixteenText.ThirdThingThree);
-                                // If the hero dies here, necroChoiceComplete stays false, so the
-                                // menu would show again. This block therefore does not run the
-                                // fights on a dead hero.
                                 NecromancerFight(myHero, necro);
                                 NecromancerFight(myHero, necro);
                                 NecromancerFight(myHero, necro);
@@ -120,7 +117,7 @@ namespace The_Chronicles_of_Solteza.Areas.Tomb_Floors._10_20._15_20
                             ClearScreen();
                             break;
                     }
-                } while (choice != "2" && !necroChoiceComplete);
+                } while (choice != "2" && !necroChoiceComplete && myHero.isAlive);
             }
 
             // Mobs are levelled up to the later tier only after the path menu. So the earlier

@@ -161,9 +161,10 @@ namespace The_Chronicles_of_Solteza.Areas.Tomb_Floors._20_30._20_25
 
             if (myHero.isAlive)
             {
-                // The loop ends only on "2". Choice "1" grants 300 to 700 gold and shows the menu
-                // again, so it can be repeated before the villager path is taken.
+                // The loop ends only on "2". Choice "1" grants 300 to 700 gold the first time and
+                // shows the menu again.
                 string choice = "";
+                bool goldTaken = false;
                 do
                 {
                     Console.WriteLine(Resources.FloorTwentyOneText.FifthThing);
@@ -171,11 +172,12 @@ namespace The_Chronicles_of_Solteza.Areas.Tomb_Floors._20_30._20_25
                     switch (choice)
                     {
                         case "1":
-                            if (myHero.isAlive)
+                            if (myHero.isAlive && !goldTaken)
                             {
                                 Random yeah = new Random();                        // RNG to calculate gold earned and award it
                                 int newRandom = yeah.Next(300, 701);
                                 myHero.gold += newRandom;
+                                goldTaken = true;
                                 Console.WriteLine(Resources.FloorTwentyOneText.FifthThingLeft);
                             }
                             break;

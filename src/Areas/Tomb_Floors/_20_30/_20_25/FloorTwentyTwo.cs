@@ -135,11 +135,12 @@ namespace The_Chronicles_of_Solteza.Areas.Tomb_Floors._20_30._20_25
                 SkeletonFight(myHero, skel);
             }
 
-            // Only "2" ends this loop. "1" just shows text and "3" pays gold, and both prompt
-            // again. So "3" can be chosen repeatedly for gold before going on with "2".
+            // Only "2" ends this loop. "1" just shows text and "3" pays gold the first time, and
+            // both prompt again.
             if (myHero.isAlive)
             {
                 string choiceFour = "";
+                bool goldTaken = false;
                 do
                 {
                     Console.WriteLine(Resources.FloorTwentyTwoText.SixthThing);
@@ -170,13 +171,16 @@ namespace The_Chronicles_of_Solteza.Areas.Tomb_Floors._20_30._20_25
                             NecromancerFight(myHero, necro);
                             break;
                         case "3":
-                            // A new Random is made for each pick. Seeded from the clock, picks
-                            // made in quick succession can give the same amount.
+                            if (goldTaken)
+                            {
+                                break;
+                            }
                             Random gold = new Random();
-                            // The bound 801 is exclusive, so each pick of "3" adds 300 to 800
+                            // The bound 801 is exclusive, so the first pick of "3" adds 300 to 800
                             // gold.
                             int goldObtained = gold.Next(300, 801);
                             myHero.gold += goldObtained;
+                            goldTaken = true;
 
                             Console.WriteLine(Resources.FloorTwentyTwoText.SixthThingRight);
                             ClearScreen();
