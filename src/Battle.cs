@@ -81,8 +81,7 @@ namespace The_Chronicles_of_Solteza
                     // The mob attacks while its health is above healPoint and heals itself once at
                     // or below it. Example: healPoint 10, health 8 means it heals instead of
                     // attacking.
-                    int hurtTheMob = mob.healPoint;
-                    if (mob.health > hurtTheMob)
+                    if (mob.health > mob.healPoint)
                     {
                         damage = mob.getDamage(mob);
                         myHero.health = myHero.health - damage;

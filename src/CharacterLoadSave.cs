@@ -1,4 +1,5 @@
 using System;
+using The_Chronicles_of_Solteza.Areas.Tomb_Floors._1_10;
 using The_Chronicles_of_Solteza.Characters;
 
 namespace The_Chronicles_of_Solteza
@@ -15,7 +16,7 @@ namespace The_Chronicles_of_Solteza
         /// The floor parameters are accepted but not written, so floor completion is not kept
         /// between sessions.
         /// </summary>
-        public void Save(Hero hero, Inn inn, Training firstTraining, Areas.Tomb_Floors._1_10.FloorOne One, Areas.Tomb_Floors._1_10.FloorTwo two, Areas.Tomb_Floors._1_10.FloorThree three, Areas.Tomb_Floors._1_10.FloorFour four, Areas.Tomb_Floors._1_10.FloorFive five)
+        public void Save(Hero hero, Inn inn, Training firstTraining, FloorOne one, FloorTwo two, FloorThree three, FloorFour four, FloorFive five)
         {
             if (!System.IO.Directory.Exists("c:\\TheChroniclesOfSolteza"))
             {
@@ -56,7 +57,7 @@ namespace The_Chronicles_of_Solteza
         /// Line order must match Save exactly, since each value is read by position with no field
         /// names.
         /// </summary>
-        public void Load(Hero hero, Inn inn, Training firstTraining, Areas.Tomb_Floors._1_10.FloorOne one, Areas.Tomb_Floors._1_10.FloorTwo two, Areas.Tomb_Floors._1_10.FloorThree three, Areas.Tomb_Floors._1_10.FloorFour four, Areas.Tomb_Floors._1_10.FloorFive five)
+        public void Load(Hero hero, Inn inn, Training firstTraining, FloorOne one, FloorTwo two, FloorThree three, FloorFour four, FloorFive five)
         {
             // Throws if the file does not exist, so callers must only offer loading after a save
             // has been made.

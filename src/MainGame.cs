@@ -1,4 +1,6 @@
 using System;
+using The_Chronicles_of_Solteza.Areas.Tomb_Floors;
+using The_Chronicles_of_Solteza.Areas.Tomb_Floors._1_10;
 using The_Chronicles_of_Solteza.Characters;
 
 namespace The_Chronicles_of_Solteza
@@ -20,24 +22,23 @@ namespace The_Chronicles_of_Solteza
                 SecondTraining secondTraining = new SecondTraining();
                 ThirdTraining thirdTraining = new ThirdTraining();
                 Inn inn = new Inn();
-                Battle battle = new Battle();
                 Mob mob = new Mob();
                 myHero = new Hero();
                 // The floor objects are created here only to be passed to save and load; the tomb
                 // uses its own FloorSelector.
-                The_Chronicles_of_Solteza.Areas.Tomb_Floors._1_10.FloorOne one = new The_Chronicles_of_Solteza.Areas.Tomb_Floors._1_10.FloorOne();
-                The_Chronicles_of_Solteza.Areas.Tomb_Floors._1_10.FloorTwo two = new The_Chronicles_of_Solteza.Areas.Tomb_Floors._1_10.FloorTwo();
-                The_Chronicles_of_Solteza.Areas.Tomb_Floors._1_10.FloorThree three = new The_Chronicles_of_Solteza.Areas.Tomb_Floors._1_10.FloorThree();
-                The_Chronicles_of_Solteza.Areas.Tomb_Floors._1_10.FloorFour four = new The_Chronicles_of_Solteza.Areas.Tomb_Floors._1_10.FloorFour();
-                The_Chronicles_of_Solteza.Areas.Tomb_Floors._1_10.FloorFive five = new The_Chronicles_of_Solteza.Areas.Tomb_Floors._1_10.FloorFive();
+                FloorOne one = new FloorOne();
+                FloorTwo two = new FloorTwo();
+                FloorThree three = new FloorThree();
+                FloorFour four = new FloorFour();
+                FloorFive five = new FloorFive();
                 Shop store = new Shop();
                 CharacterLoadSave save = new CharacterLoadSave();
 
                 Console.WriteLine("Do you wish to load? (1) Yes (2) No");
-                string chose = Console.ReadLine();
+                string loadChoice = Console.ReadLine();
 
                 // Any answer other than "1" starts a new hero without loading.
-                if (chose == "1")
+                if (loadChoice == "1")
                 {
                     save.Load(myHero, inn, firstTraining, one, two, three, four, five);
                 }
@@ -62,20 +63,20 @@ namespace The_Chronicles_of_Solteza
                         if (inn.completeFirst == true)
                         {
                             Console.WriteLine(GameText.FightMobOptions);
-                            string chose2 = Console.ReadLine();
+                            string fightChoice = Console.ReadLine();
                             Console.WriteLine();
 
-                            if (chose2 == "1")
+                            if (fightChoice == "1")
                             {
                                 firstTraining.entrance(myHero, skel);
                             }
 
-                            if (chose2 == "2")
+                            if (fightChoice == "2")
                             {
                                 secondTraining.entrance(myHero, necro);
                             }
 
-                            if (chose2 == "3")
+                            if (fightChoice == "3")
                             {
                                 thirdTraining.entrance(myHero, undead);
                             }
@@ -93,7 +94,7 @@ namespace The_Chronicles_of_Solteza
                         {
                             // A new selector is created on each visit, so any state it holds does
                             // not carry between visits.
-                            The_Chronicles_of_Solteza.Areas.Tomb_Floors.FloorSelector floorSelector = new The_Chronicles_of_Solteza.Areas.Tomb_Floors.FloorSelector();
+                            FloorSelector floorSelector = new FloorSelector();
                             floorSelector.Select(myHero, mob);
                         }
                         else

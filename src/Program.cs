@@ -8,7 +8,7 @@ namespace The_Chronicles_of_Solteza
         {
             Console.Title = "The Chronicles of Solteza Alpha Version 6.0";
             // Main ends as soon as this constructor returns.
-            MainGame maingame = new MainGame();
+            new MainGame();
         }
     }
 }

@@ -42,7 +42,7 @@ namespace The_Chronicles_of_Solteza
                 }
                 else if (myHero.level >= 15 && myHero.level <= 19)
                 {
-                    FifteenToNineTeen(myHero);
+                    FifteenToNineteen(myHero);
 
                     ClearScreen();
                 }
@@ -347,7 +347,7 @@ namespace The_Chronicles_of_Solteza
         /// <summary>
         /// Tier for levels 15 to 19. Every item costs 100 gold.
         /// </summary>
-        private void FifteenToNineTeen(Hero myHero)
+        private void FifteenToNineteen(Hero myHero)
         {
             Console.WriteLine("\r\n1. Armor - 14 Armor -100 gold\r\n2. Sword - 45 Damage -100 gold\r\n3. Staff - 45 Magic -100 gold\r\n4. Amulet - 45 Health -100 gold\r\n5. Healing Tome - 45 Healing -100 gold");
             string item = Console.ReadLine();
