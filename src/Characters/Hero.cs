@@ -1,8 +1,5 @@
 using System;
-using System.Linq;
-using The_Chronicles_of_Solteza.Characters;
 using The_Chronicles_of_Solteza.Characters.Resources;
-using The_Chronicles_of_Solteza.Characters.Mobs.Bosses.Floors_25_30_Leveling;
 
 namespace The_Chronicles_of_Solteza.Characters
 {
@@ -165,9 +162,9 @@ namespace The_Chronicles_of_Solteza.Characters
         public void GetPlayerLevel(Hero myHero)
         {
             // Level calculation is handled by CalcHeroLevel, which updates the hero passed in.
-            CalcHeroLevel hero = new CalcHeroLevel();
+            CalcHeroLevel levelCalculator = new CalcHeroLevel();
 
-            hero.GetPlayerLevel(myHero);
+            levelCalculator.GetPlayerLevel(myHero);
 
         }
 

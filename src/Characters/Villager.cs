@@ -11,12 +11,12 @@ namespace The_Chronicles_of_Solteza.Characters
     {
         public int getDamage(Mob mob)
         {
-            int rand = 0;
-            Random damage = new Random();
+            int damage = 0;
+            Random rand = new Random();
             // Random.Next excludes its upper bound, so with damageMin 1 and damageMax 5 the result
             // is 1 to 4, never 5.
-            rand = damage.Next(damageMin, damageMax);
-            return rand;
+            damage = rand.Next(damageMin, damageMax);
+            return damage;
         }
 
         public Villager()
@@ -41,11 +41,11 @@ namespace The_Chronicles_of_Solteza.Characters
 
         public int Heal(Mob mob)
         {
-            int rand = 0;
-            Random heal = new Random();
+            int heal = 0;
+            Random rand = new Random();
             // The upper bound is exclusive, so with minHeal 1 and maxHeal 3 this heals 1 or 2.
-            rand = heal.Next(minHeal, maxHeal);
-            return rand;
+            heal = rand.Next(minHeal, maxHeal);
+            return heal;
         }
 
         public void ResetStats(Skeleton skel)

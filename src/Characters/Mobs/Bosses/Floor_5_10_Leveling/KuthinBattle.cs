@@ -34,12 +34,12 @@ namespace The_Chronicles_of_Solteza.Characters.Mobs.Bosses.Floor_5_10_Leveling
                 Console.WriteLine("\n\n");
                 PrintChoices();
                 // Any choice other than "1" to "4" does nothing this turn, but the mob still acts.
-                string choices = Console.ReadLine();
+                string choice = Console.ReadLine();
                 Console.WriteLine();
 
-                switch (choices)
+                switch (choice)
                 {
-                    case ("1"):
+                    case "1":
                         attackType = AttackChoices();
                         damage = myHero.getAttack(myHero);
                         mob.health -= damage;
@@ -49,7 +49,7 @@ namespace The_Chronicles_of_Solteza.Characters.Mobs.Bosses.Floor_5_10_Leveling
                         }
                         Console.WriteLine("\nYou attack {0} with {1} for {2} damage. \n{0} now has {3} health left.", mob.Identifier, attackType, damage, mob.health);
                         break;
-                    case ("2"):
+                    case "2":
                         magicType = MagicChoices();
                         magic = myHero.getMagic(myHero);
                         mob.health -= magic;
@@ -59,7 +59,7 @@ namespace The_Chronicles_of_Solteza.Characters.Mobs.Bosses.Floor_5_10_Leveling
                         }
                         Console.WriteLine("\nYou attack {0} with {1} for {2} damage. \n{0} now has {3} health left.", mob.Identifier, magicType, magic, mob.health);
                         break;
-                    case ("3"):
+                    case "3":
                         healType = HealChoices();
                         heal = myHero.getHeal(myHero);
                         myHero.health += heal;
@@ -69,7 +69,7 @@ namespace The_Chronicles_of_Solteza.Characters.Mobs.Bosses.Floor_5_10_Leveling
                         }
                         Console.WriteLine("\nYou heal yourself for {0} with {1}\n{2} now has {3} health left", heal, healType, myHero.Identifier, myHero.health);
                         break;
-                    case ("4"):
+                    case "4":
                         // Fleeing sets health to 0, so it counts as a death below, with isAlive
                         // cleared and deathCount incremented.
                         myHero.health = 0;
@@ -179,26 +179,26 @@ namespace The_Chronicles_of_Solteza.Characters.Mobs.Bosses.Floor_5_10_Leveling
 5. Martialed Strength
 6. Low Cut");
             Console.WriteLine();
-            string choices = Console.ReadLine();
+            string choice = Console.ReadLine();
             string attackType = "";
-            switch (choices)
+            switch (choice)
             {
-                case ("1"):
+                case "1":
                 attackType = "Sword Swipe";
                     break;
-                case ("2"):
+                case "2":
                     attackType = "Fury Strike";
                     break;
-                case ("3"):
+                case "3":
                     attackType = "Lunge";
                     break;
-                case ("4"):
+                case "4":
                     attackType = "Clean Attack";
                     break;
-                case ("5"):
+                case "5":
                     attackType = "Martialed Strength";
                     break;
-                case ("6"):
+                case "6":
                     attackType = "Low Cut";
                     break;
 
@@ -216,26 +216,26 @@ namespace The_Chronicles_of_Solteza.Characters.Mobs.Bosses.Floor_5_10_Leveling
 5. Raging Inferno
 6. Blinding Light");
             Console.WriteLine();
-            string choices = Console.ReadLine();
+            string choice = Console.ReadLine();
             string magicType = "";
-            switch (choices)
+            switch (choice)
             {
-                case ("1"):
+                case "1":
                     magicType = "Firebolt";
                     break;
-                case ("2"):
+                case "2":
                     magicType = "Iceblast";
                     break;
-                case ("3"):
+                case "3":
                     magicType = "Lightning Strike";
                     break;
-                case ("4"):
+                case "4":
                     magicType = "Shadow Blast";
                     break;
-                case ("5"):
+                case "5":
                     magicType = "Raging Inferno";
                     break;
-                case ("6"):
+                case "6":
                     magicType = "Blinding Light";
                     break;
 
@@ -253,26 +253,26 @@ namespace The_Chronicles_of_Solteza.Characters.Mobs.Bosses.Floor_5_10_Leveling
 5. Simple Bandaging
 6. Healing Touch");
             Console.WriteLine();
-            string choices = Console.ReadLine();
+            string choice = Console.ReadLine();
             string healType = "";
-            switch (choices)
+            switch (choice)
             {
-                case ("1"):
+                case "1":
                     healType = "Holy Flash";
                     break;
-                case ("2"):
+                case "2":
                     healType = "Mending Light";
                     break;
-                case ("3"):
+                case "3":
                     healType = "Cleansing Draught";
                     break;
-                case ("4"):
+                case "4":
                     healType = "Reguvenating Words";
                     break;
-                case ("5"):
+                case "5":
                     healType = "Simple Bandaging";
                     break;
-                case ("6"):
+                case "6":
                     healType = "Healing Touch";
                     break;
             }

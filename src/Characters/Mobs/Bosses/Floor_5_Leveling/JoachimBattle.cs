@@ -118,12 +118,8 @@ namespace The_Chronicles_of_Solteza.Characters.Mobs.Bosses.Floor_5_Leveling
                         Console.WriteLine(FloorFiveText.Taunt);
                         Console.WriteLine();
 
-                        // mobAttack passes through defenceCaculation unchanged, so the hero's
-                        // armor does not reduce this damage.
+                        // The hero's armor does not reduce this damage.
                         int mobAttack = mob.getDamage(mob);
-                        int defenceCaculation = 0;
-                        defenceCaculation = mobAttack;
-                        mobAttack = defenceCaculation;
 
                         myHero.health -= mobAttack;
 
@@ -331,8 +327,6 @@ Name:           Level:          Health:
         /// </summary>
         public void JoachimLoot(Hero myHero)
         {
-            // A new Random per call is seeded from the clock, so calls made very close together
-            // can roll the same drop.
             Random rand = new Random();
             switch (rand.Next(1, 6))
             {

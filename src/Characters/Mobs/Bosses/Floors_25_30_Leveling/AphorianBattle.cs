@@ -46,7 +46,7 @@ namespace The_Chronicles_of_Solteza.Characters.Mobs.Bosses.Floors_25_30_Leveling
 
                 Console.WriteLine();
 
-                int dmgA, dmgM, amtH, amt, skill;
+                int attackDamage, damage, healAmount, mobHeal;
 
                 string choice;
 
@@ -62,18 +62,18 @@ namespace The_Chronicles_of_Solteza.Characters.Mobs.Bosses.Floors_25_30_Leveling
                         // attack still lands, only the printed skill name is blank.
                         choice = AphorianBattle.AttackChoices();
 
-                        dmgA = myHero.getAttack(myHero);
+                        attackDamage = myHero.getAttack(myHero);
 
                         // Health is clamped to 0 right after, because the loop and the death check
                         // below rely on health never going negative.
-                        mob.health -= dmgA;
+                        mob.health -= attackDamage;
 
                         if (mob.health < 0)
                         {
                             mob.health = 0;
                         }
 
-                        Console.WriteLine("\nYou attack {0} with {1} for {2} damage. \n{0} now has {3} health left.", mob.Identifier, choice, dmgA, mob.health);
+                        Console.WriteLine("\nYou attack {0} with {1} for {2} damage. \n{0} now has {3} health left.", mob.Identifier, choice, attackDamage, mob.health);
 
                         break;
 
@@ -81,16 +81,16 @@ namespace The_Chronicles_of_Solteza.Characters.Mobs.Bosses.Floors_25_30_Leveling
 
                         choice = AphorianBattle.MagicChoices();
 
-                        dmgM = myHero.getMagic(myHero);
+                        damage = myHero.getMagic(myHero);
 
-                        mob.health -= dmgM;
+                        mob.health -= damage;
 
                         if (mob.health < 0)
                         {
                             mob.health = 0;
                         }
 
-                        Console.WriteLine("\nYou attack {0} with {1} for {2} damage. \n{0} now has {3} health left.", mob.Identifier, choice, dmgM, mob.health);
+                        Console.WriteLine("\nYou attack {0} with {1} for {2} damage. \n{0} now has {3} health left.", mob.Identifier, choice, damage, mob.health);
 
                         break;
 
@@ -98,18 +98,18 @@ namespace The_Chronicles_of_Solteza.Characters.Mobs.Bosses.Floors_25_30_Leveling
 
                         choice = AphorianBattle.HealChoices();
 
-                        amtH = myHero.getHeal(myHero);
+                        healAmount = myHero.getHeal(myHero);
 
                         // Healing is capped at maxHealth, for example 18 health plus a heal of 6
                         // with maxHealth 20 ends at 20.
-                        myHero.health += amtH;
+                        myHero.health += healAmount;
 
                         if (myHero.health > myHero.maxHealth)
                         {
                             myHero.health = myHero.maxHealth;
                         }
 
-                        Console.WriteLine("\nYou heal yourself for {0} with {1}\n{2} now has {3} health left", amtH, choice, myHero.Identifier, myHero.health);
+                        Console.WriteLine("\nYou heal yourself for {0} with {1}\n{2} now has {3} health left", healAmount, choice, myHero.Identifier, myHero.health);
 
                         break;
 
@@ -130,43 +130,43 @@ namespace The_Chronicles_of_Solteza.Characters.Mobs.Bosses.Floors_25_30_Leveling
                 {
                     // When health is at or below healPoint the mob heals instead of attacking, so
                     // it deals no damage that turn.
-                    if (mob.health <= mob.healPoint == true)
+                    if (mob.health <= mob.healPoint)
                     {
                         Console.WriteLine(FloorTwentyFiveText.Heal);
                         Console.WriteLine();
 
-                        amt = mob.heal(mob);
+                        mobHeal = mob.heal(mob);
 
-                        mob.health += amt;
+                        mob.health += mobHeal;
 
                         if (mob.health > mob.maxHealth)
                         {
                             mob.health = mob.maxHealth;
                         }
 
-                        Console.WriteLine("{0} healed itself for {1} points", mob.Identifier, amt);
+                        Console.WriteLine("{0} healed itself for {1} points", mob.Identifier, mobHeal);
                     }
                     else
                     {
                         Console.WriteLine(FloorTwentyFiveText.Taunt);
                         Console.WriteLine();
 
-                        dmgM = mob.getDamage(mob);
+                        damage = mob.getDamage(mob);
 
-                        myHero.health -= dmgM;
+                        myHero.health -= damage;
 
                         if (myHero.health < 0)
                         {
                             myHero.health = 0;
                         }
 
-                        Console.WriteLine("{0} attacked {1} for {2} points \n{1} has {3} health left", mob.Identifier, myHero.Identifier, dmgM, myHero.health);
+                        Console.WriteLine("{0} attacked {1} for {2} points \n{1} has {3} health left", mob.Identifier, myHero.Identifier, damage, myHero.health);
                     }
 
                     // Fires once per fight, the first time the mob ends a turn at or below half
                     // its maxHealth, and takes a flat 200 from the hero. For example, with
                     // maxHealth 2500 the threshold is 1250.
-                    if (mob.health <= mob.maxHealth / 2 == true && aph.hasHappened == false)
+                    if (mob.health <= mob.maxHealth / 2 && aph.hasHappened == false)
                     {
                         Console.WriteLine(FloorTwentyFiveText.HalfWayPoint);
                         Console.WriteLine();

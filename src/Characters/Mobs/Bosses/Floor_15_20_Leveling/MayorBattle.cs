@@ -1,8 +1,7 @@
-namespace The_Chronicles_of_Solteza.Characters.Mobs.Bosses.Floor_50_20_Leveling
+namespace The_Chronicles_of_Solteza.Characters.Mobs.Bosses.Floor_15_20_Leveling
 {
     using System;
     using The_Chronicles_of_Solteza.Areas.Tomb_Floors._10_20._15_20.Resources;
-    using The_Chronicles_of_Solteza.Characters.Mobs.Bosses.Floor_15_20_Leveling;
 
     /// <summary>
     /// Runs the boss fight with the mayor, including its self-heal and one-time halfway recovery,
@@ -30,11 +29,11 @@ namespace The_Chronicles_of_Solteza.Characters.Mobs.Bosses.Floor_50_20_Leveling
 
                 Console.WriteLine("\n\n");
                 PrintChoices();
-                string finalChoice = Console.ReadLine();
+                string choice = Console.ReadLine();
                 Console.WriteLine();
                 // Any input other than 1 to 4 falls to the default case, costs no action, and
                 // still lets the mob act.
-                switch (finalChoice)
+                switch (choice)
                 {
                     case "1":
                         string attackChoice = AttackChoices();
@@ -191,9 +190,9 @@ namespace The_Chronicles_of_Solteza.Characters.Mobs.Bosses.Floor_50_20_Leveling
 5. Martialed Strength
 6. Low Cut");
             Console.WriteLine();
-            string mobAttack = Console.ReadLine();
+            string input = Console.ReadLine();
             string finalChoice = "";
-            switch (mobAttack)
+            switch (input)
             {
                 case "1":
                     finalChoice = "Sword Swipe";
@@ -235,9 +234,9 @@ namespace The_Chronicles_of_Solteza.Characters.Mobs.Bosses.Floor_50_20_Leveling
 5. Raging Inferno
 6. Blinding Light");
             Console.WriteLine();
-            string mobAttack = Console.ReadLine();
+            string input = Console.ReadLine();
             string finalChoice = "";
-            switch (mobAttack)
+            switch (input)
             {
                 case "1":
                     finalChoice = "Firebolt";
@@ -279,9 +278,9 @@ namespace The_Chronicles_of_Solteza.Characters.Mobs.Bosses.Floor_50_20_Leveling
 5. Simple Bandaging
 6. Healing Touch");
             Console.WriteLine();
-            string mobAttack = Console.ReadLine();
+            string input = Console.ReadLine();
             string finalChoice = "";
-            switch (mobAttack)
+            switch (input)
             {
                 case "1":
                     finalChoice = "Holy Flash";
