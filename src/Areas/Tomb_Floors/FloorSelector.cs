@@ -61,9 +61,7 @@ namespace The_Chronicles_of_Solteza.Areas.Tomb_Floors
             switch (decision)
             {
                 case "1":
-                    // Floor one is entered through theLevel, while every other floor uses
-                    // theFloor.
-                    One.theLevel(myHero, mob);
+                    One.theFloor(myHero, mob);
                     break;
                 case "2":
                     Two.theFloor(myHero, mob);

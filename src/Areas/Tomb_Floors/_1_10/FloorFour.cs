@@ -109,10 +109,10 @@ namespace The_Chronicles_of_Solteza.Areas.Tomb_Floors._1_10
                 if (myHero.isAlive)
                 {
                     Console.WriteLine(ResourceFile.FloorFourText.SecondRoomFinished);
-                    string dChoice = Console.ReadLine();
+                    string exploreChoice = Console.ReadLine();
                     ClearScreen();
                     // Any input other than "1" skips exploring the second room.
-                    if (dChoice == "1")
+                    if (exploreChoice == "1")
                     {
                         Console.WriteLine(ResourceFile.FloorFourText.ExploreSecondRoom);
                         string secondChoice = Console.ReadLine();
@@ -120,13 +120,12 @@ namespace The_Chronicles_of_Solteza.Areas.Tomb_Floors._1_10
                         if (secondChoice == "1")
                         {
                             Random random = new Random();
-                            int Loot = 0;
-                            // Next has an exclusive upper bound, so Loot is 1 to 100.
-                            Loot = random.Next(1, 101);
-                            // The resource string is used as a composite format string, with Loot
+                            // Next has an exclusive upper bound, so loot is 1 to 100.
+                            int loot = random.Next(1, 101);
+                            // The resource string is used as a composite format string, with loot
                             // as its only argument.
-                            Console.WriteLine(ResourceFile.FloorFourText.OpenChest, Loot);
-                            myHero.gold = myHero.gold + Loot;
+                            Console.WriteLine(ResourceFile.FloorFourText.OpenChest, loot);
+                            myHero.gold = myHero.gold + loot;
                             ClearScreen();
                         }
                         else

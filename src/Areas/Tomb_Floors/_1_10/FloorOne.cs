@@ -12,7 +12,7 @@ namespace The_Chronicles_of_Solteza.Areas.Tomb_Floors._1_10
         Battle battle = new Battle();
         Skeleton skel = new Skeleton();
         /// <summary>
-        /// This field is never read, because theLevel takes a parameter of the same name that hides
+        /// This field is never read, because theFloor takes a parameter of the same name that hides
         /// it.
         /// </summary>
         Hero myHero = new Hero();
@@ -24,7 +24,7 @@ namespace The_Chronicles_of_Solteza.Areas.Tomb_Floors._1_10
         /// Runs the whole floor in one pass. Only the choice "1" at the entrance enters the tomb;
         /// any other input skips to the death check and the Enter prompt.
         /// </summary>
-        public void theLevel(Hero myHero, Mob mob)
+        public void theFloor(Hero myHero, Mob mob)
         {
             Console.WriteLine(ResourceFile.FloorOneText.Entrance);
 

@@ -33,7 +33,7 @@ namespace The_Chronicles_of_Solteza.Areas.Tomb_Floors._1_10
             SkeletonFight(myHero, skel);
             // Each fork loops until a listed number is typed; any other input prints a message and
             // asks again.
-            string chose;
+            string forkChoice;
             // A hero who died in the opening fights skips the fork entirely instead of being
             // prompted.
             if (myHero.isAlive)
@@ -42,11 +42,11 @@ namespace The_Chronicles_of_Solteza.Areas.Tomb_Floors._1_10
                 {
                     Console.WriteLine(ResourceFile.FloorSixText.ForkInThePathOne);
 
-                    chose = Console.ReadLine();
+                    forkChoice = Console.ReadLine();
 
                     ClearScreen();
 
-                    switch (chose)
+                    switch (forkChoice)
                     {
                         case "1":
                             Console.WriteLine(ResourceFile.FloorSixText.FirstLeft);
@@ -71,7 +71,7 @@ namespace The_Chronicles_of_Solteza.Areas.Tomb_Floors._1_10
                     }
                     
                 }
-                while (chose != "1" && chose != "2");
+                while (forkChoice != "1" && forkChoice != "2");
             }
             // Raised after the first fork whether or not the hero is alive, so later fights use
             // level twelve.
@@ -81,16 +81,16 @@ namespace The_Chronicles_of_Solteza.Areas.Tomb_Floors._1_10
             {
                // Initialised so the loop condition reads a defined value even before input is
                // taken.
-               string choseSecond="";
+               string secondForkChoice="";
             do
             {
                 Console.WriteLine(ResourceFile.FloorSixText.SecondFork);
 
-                choseSecond = Console.ReadLine();
+                secondForkChoice = Console.ReadLine();
 
                 ClearScreen();
 
-                switch (choseSecond)
+                switch (secondForkChoice)
                 {
                     case "1":
                         Console.WriteLine(ResourceFile.FloorSixText.SecondFirst); 
@@ -122,7 +122,7 @@ namespace The_Chronicles_of_Solteza.Areas.Tomb_Floors._1_10
                 }
               
             }
-            while (choseSecond != "1" && choseSecond != "2"&&choseSecond!="3");
+            while (secondForkChoice != "1" && secondForkChoice != "2"&&secondForkChoice!="3");
             }
 
             if (myHero.isAlive)
@@ -136,17 +136,17 @@ namespace The_Chronicles_of_Solteza.Areas.Tomb_Floors._1_10
 
                 if (myHero.isAlive)
                 {
-                    string only;
+                    string doorChoice;
 
                     do
                     {
                         Console.WriteLine(ResourceFile.FloorSixText.TwoDoorsAfterTunnel);
 
-                        only = Console.ReadLine();
+                        doorChoice = Console.ReadLine();
 
                         ClearScreen();
 
-                        switch (only)
+                        switch (doorChoice)
                         {
                             case "1":
                                 Console.WriteLine(ResourceFile.FloorSixText.TunnelLeft);
@@ -167,7 +167,7 @@ namespace The_Chronicles_of_Solteza.Areas.Tomb_Floors._1_10
                                 break;
                         }
                     }
-                    while (only != "1" && only != "2");
+                    while (doorChoice != "1" && doorChoice != "2");
                 }
             }
 

@@ -116,10 +116,10 @@ namespace The_Chronicles_of_Solteza.Areas.Tomb_Floors._1_10
                 else
                 {
                     Console.WriteLine(FloorThreeText.FirstRight);
-                    string input3 = Console.ReadLine();
+                    string firstRightChoice = Console.ReadLine();
                     Console.Clear();
 
-                    if (input3 == "1")
+                    if (firstRightChoice == "1")
                     {
                         Console.WriteLine(FloorThreeText.TrapDoor);
                         VillagerFight(myHero, villager);
@@ -185,7 +185,7 @@ namespace The_Chronicles_of_Solteza.Areas.Tomb_Floors._1_10
         { //This fight gets used a few times
             if (myHero.isAlive == true)
             {
-                battle.Fight(myHero, zombie as Mob);
+                battle.Fight(myHero, zombie);
                 Console.ReadKey();
             }
             // Resetting the hero between fights means damage never carries over from one fight to
@@ -199,7 +199,7 @@ namespace The_Chronicles_of_Solteza.Areas.Tomb_Floors._1_10
         { //This fight gets used a few times
             if (myHero.isAlive == true)
             {
-                battle.Fight(myHero, skel as Mob);
+                battle.Fight(myHero, skel);
                 Console.ReadKey();
             }
             myHero.ResetStats(myHero);
@@ -211,7 +211,7 @@ namespace The_Chronicles_of_Solteza.Areas.Tomb_Floors._1_10
         {//This fight gets used a few times
             if (myHero.isAlive == true)
             {
-                battle.Fight(myHero, necro as Mob);
+                battle.Fight(myHero, necro);
                 Console.ReadKey();
             }
             myHero.ResetStats(myHero);
@@ -223,7 +223,7 @@ namespace The_Chronicles_of_Solteza.Areas.Tomb_Floors._1_10
         { //This fight gets used a few times
             if (myHero.isAlive == true)
             {
-                battle.Fight(myHero, villager as Mob);
+                battle.Fight(myHero, villager);
                 Console.ReadKey();
             }
             myHero.ResetStats(myHero);

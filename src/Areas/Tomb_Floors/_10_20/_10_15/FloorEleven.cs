@@ -172,10 +172,10 @@ namespace The_Chronicles_of_Solteza.Areas.Tomb_Floors._10_20._10_15
 
                             break;
                         case "2":
-                            Random gold = new Random();
+                            Random rand = new Random();
                             // The upper bound of Next is exclusive, so the reward is between 250
                             // and 500 gold inclusive.
-                            int goldNumber = gold.Next(250, 501);
+                            int goldNumber = rand.Next(250, 501);
                             // The SixthThingRight text is used as a format string, with the amount
                             // filled in as {0}.
                             Console.WriteLine(FloorElevenText.SixthThingRight, goldNumber);

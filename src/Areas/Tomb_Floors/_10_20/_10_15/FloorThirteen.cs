@@ -65,7 +65,7 @@ namespace The_Chronicles_of_Solteza.Areas.Tomb_Floors._10_20._10_15
                     turn = Console.ReadLine();
                     switch (turn)
                     {
-                        case ("1"):
+                        case "1":
                             Console.WriteLine(FloorThirteenText.ThirdThingLeft);
                             SkeletonFight(myHero, skel);
                             SkeletonFight(myHero, skel);
@@ -87,7 +87,7 @@ namespace The_Chronicles_of_Solteza.Areas.Tomb_Floors._10_20._10_15
                             }
                                 break;
 
-                        case ("2"):
+                        case "2":
                             // If the hero died on the "1" path, this check skips the fights, but
                             // "2" still ends the loop.
                             if (myHero.isAlive == true)

@@ -179,9 +179,9 @@ namespace The_Chronicles_of_Solteza.Areas.Tomb_Floors._10_20._15_20
                 // The gold is added before any fight in this group, so the hero keeps it even if
                 // he dies here. Next(100, 1001) has an exclusive upper bound, giving 100 to 1000
                 // gold.
-                Random yeah = new Random();                        // RNG to calculate gold earned and award it
-                int newRandom = yeah.Next(100, 1001);
-                myHero.gold += newRandom;
+                Random rand = new Random();                        // RNG to calculate gold earned and award it
+                int goldObtained = rand.Next(100, 1001);
+                myHero.gold += goldObtained;
                 Console.WriteLine(Resources.FloorNineteenText.FifthThing);
                 SkeletonFight(myHero, skel);
                 SkeletonFight(myHero, skel);
@@ -229,10 +229,10 @@ namespace The_Chronicles_of_Solteza.Areas.Tomb_Floors._10_20._15_20
                             {
                                 break;
                             }
-                            Random yeah = new Random();                        // RNG to calculate gold earned and award it
+                            Random rand = new Random();                        // RNG to calculate gold earned and award it
                             // The upper bound is exclusive, so the result is 100 to 700.
-                            int newRandom = yeah.Next(100, 701);
-                            myHero.gold += newRandom;
+                            int goldObtained = rand.Next(100, 701);
+                            myHero.gold += goldObtained;
                             goldTaken = true;
                             Console.WriteLine(Resources.FloorNineteenText.SixthThingTwo);
                             ClearScreen();

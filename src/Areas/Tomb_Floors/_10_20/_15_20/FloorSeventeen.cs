@@ -76,11 +76,11 @@ namespace The_Chronicles_of_Solteza.Areas.Tomb_Floors._10_20._15_20
                             if (myHero.isAlive && !goldTaken)
                             {
                                 goldTaken = true;
-                                Random gold = new Random();
+                                Random rand = new Random();
                                 // The bound 301 is exclusive, so this gives 100 to 300 gold. Both
                                 // the amount and the new total are passed into the SecondThingLeft
                                 // format string.
-                                int goldObtained = gold.Next(100, 301);
+                                int goldObtained = rand.Next(100, 301);
                                 myHero.gold += goldObtained;
                                 Console.WriteLine(Resources.FloorSeventeenText.SecondThingLeft, goldObtained, myHero.gold);
                                 ClearScreen();

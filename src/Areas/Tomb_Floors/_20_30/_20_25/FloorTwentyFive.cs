@@ -13,7 +13,7 @@ namespace The_Chronicles_of_Solteza.Areas.Tomb_Floors._20_30._20_25
     class FloorTwentyFive
     {
         Hero myHero = new Hero();
-        Aphorian Aphorian = new Aphorian();
+        Aphorian aphorian = new Aphorian();
         /// <summary>
         /// A boss-specific battle class is used here instead of the shared Battle.
         /// </summary>
@@ -24,11 +24,11 @@ namespace The_Chronicles_of_Solteza.Areas.Tomb_Floors._20_30._20_25
             Console.WriteLine(FloorTwentyFiveText.Entrance);
             ClearScreen();
             
-            battle.Fight(myHero, Aphorian as Mob);
+            battle.Fight(myHero, aphorian);
             // Both sides are reset whether the hero won or lost, so the boss starts a retry at
             // full health.
             myHero.ResetStats(myHero);
-            Aphorian.ResetStats(Aphorian);
+            aphorian.ResetStats(aphorian);
 
             ClearScreen();
             if (myHero.isAlive == true)

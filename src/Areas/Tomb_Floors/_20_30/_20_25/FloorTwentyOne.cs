@@ -62,11 +62,11 @@ namespace The_Chronicles_of_Solteza.Areas.Tomb_Floors._20_30._20_25
                             UndeadFight(myHero, zombie);
                             break;
                         case "2":
-                            Random yeah = new Random();                        
+                            Random rand = new Random();                        
                             // The upper bound is exclusive, so this gives 200 to 700 gold. This
                             // path has no fight, and the loop ends right after it.
-                            int newRandom = yeah.Next(200, 701);
-                            myHero.gold += newRandom;
+                            int goldObtained = rand.Next(200, 701);
+                            myHero.gold += goldObtained;
                             Console.WriteLine(Resources.FloorTwentyOneText.FirstThingRight);
                             break;
                         default:
@@ -174,9 +174,9 @@ namespace The_Chronicles_of_Solteza.Areas.Tomb_Floors._20_30._20_25
                         case "1":
                             if (myHero.isAlive && !goldTaken)
                             {
-                                Random yeah = new Random();                        // RNG to calculate gold earned and award it
-                                int newRandom = yeah.Next(300, 701);
-                                myHero.gold += newRandom;
+                                Random rand = new Random();                        // RNG to calculate gold earned and award it
+                                int goldObtained = rand.Next(300, 701);
+                                myHero.gold += goldObtained;
                                 goldTaken = true;
                                 Console.WriteLine(Resources.FloorTwentyOneText.FifthThingLeft);
                             }

@@ -285,7 +285,7 @@ namespace The_Chronicles_of_Solteza.Areas.Tomb_Floors._20_30._20_25
         { //This fight gets used a few times
             if (myHero.isAlive == true)
             {
-                battle.Fight(myHero, zombie as Mob);
+                battle.Fight(myHero, zombie);
                 Console.ReadKey();
             }
             myHero.ResetStats(myHero);
@@ -297,7 +297,7 @@ namespace The_Chronicles_of_Solteza.Areas.Tomb_Floors._20_30._20_25
         { //This fight gets used a few times
             if (myHero.isAlive == true)
             {
-                battle.Fight(myHero, skel as Mob);
+                battle.Fight(myHero, skel);
                 Console.ReadKey();
             }
             myHero.ResetStats(myHero);
@@ -309,7 +309,7 @@ namespace The_Chronicles_of_Solteza.Areas.Tomb_Floors._20_30._20_25
         { //This fight gets used a few times
             if (myHero.isAlive == true)
             {
-                battle.Fight(myHero, necro as Mob);
+                battle.Fight(myHero, necro);
                 Console.ReadKey();
             }
             myHero.ResetStats(myHero);
@@ -321,7 +321,7 @@ namespace The_Chronicles_of_Solteza.Areas.Tomb_Floors._20_30._20_25
         {
             if (myHero.isAlive == true)
             {
-                battle.Fight(myHero, villager as Mob);
+                battle.Fight(myHero, villager);
                 Console.ReadKey();
             }
             myHero.ResetStats(myHero);

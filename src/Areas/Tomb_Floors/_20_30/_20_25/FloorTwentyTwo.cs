@@ -94,10 +94,10 @@ namespace The_Chronicles_of_Solteza.Areas.Tomb_Floors._20_30._20_25
             if (myHero.isAlive)
             {
                 Console.WriteLine(Resources.FloorTwentyTwoText.ThirdThing);
-                Random gold = new Random();
+                Random rand = new Random();
                 // Next's upper bound is exclusive, so this awards 0 to 200 gold. A roll of 0 is
                 // possible.
-                int goldObtained = gold.Next(0, 201);
+                int goldObtained = rand.Next(0, 201);
 
                 myHero.gold += goldObtained;
             }
@@ -175,10 +175,10 @@ namespace The_Chronicles_of_Solteza.Areas.Tomb_Floors._20_30._20_25
                             {
                                 break;
                             }
-                            Random gold = new Random();
+                            Random rand = new Random();
                             // The bound 801 is exclusive, so the first pick of "3" adds 300 to 800
                             // gold.
-                            int goldObtained = gold.Next(300, 801);
+                            int goldObtained = rand.Next(300, 801);
                             myHero.gold += goldObtained;
                             goldTaken = true;
 
