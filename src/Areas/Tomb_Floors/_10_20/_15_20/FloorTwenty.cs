@@ -1,7 +1,6 @@
 using System;
 using The_Chronicles_of_Solteza.Characters;
 using The_Chronicles_of_Solteza.Characters.Mobs.Bosses.Floor_15_20_Leveling;
-using The_Chronicles_of_Solteza.Characters.Mobs.Bosses.Floor_15_20_Leveling;
 using The_Chronicles_of_Solteza.Areas.Tomb_Floors._10_20._15_20.Resources;
 
 namespace The_Chronicles_of_Solteza.Areas.Tomb_Floors._10_20._15_20
